@@ -1,0 +1,27 @@
+using Calculator;
+using Uno.UI.Xaml;
+using Windows.UI.Xaml;
+
+namespace Calculator.Droid
+{
+	internal static class MetadataBuilder_360
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(357, typeof(global::Windows.UI.Xaml.Controls.ListViewHeaderItem));
+			MetadataBuilder_323.Build(bindableType);
+			if(parent == null)
+			{
+				// Register activator
+				bindableType.AddActivator(CreateInstance);
+			}
+			return bindableType;
+		}
+		private static object CreateInstance() =>
+			new global::Windows.UI.Xaml.Controls.ListViewHeaderItem();
+	}
+}

@@ -1,0 +1,41 @@
+using Uno.UI.DataBinding;
+using Uno.UI.Xaml;
+using Uno;
+using Microsoft.Extensions.Logging;
+using Uno.Foundation.Logging;
+using Uno.Extensions;
+using _View = Windows.UI.Xaml.Controls.Maps.CustomMapTileDataSource;
+
+
+namespace Calculator.Droid
+{
+	/// <summary>
+	/// Dependency properties metadata for Windows.UI.Xaml.Controls.Maps.CustomMapTileDataSource
+	/// </summary>
+	internal static class MetadataBuilder_466
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var type = parent ?? new global::Uno.UI.DataBinding.BindableType(4, typeof(global::Windows.UI.Xaml.Controls.Maps.CustomMapTileDataSource));
+
+			MetadataBuilder_467.Build(type);
+
+
+			if (parent is null)
+			{
+				type.AddActivator(CreateInstance);
+			}
+
+			// Properties
+
+
+			return type;
+		}
+
+		static object CreateInstance()
+		{
+			return new _View();
+		}
+	}
+}
