@@ -8,7 +8,7 @@ namespace Calculator.Droid.__Resources
 		{
 			global::Windows.UI.Xaml.NameScope __nameScope = new global::Windows.UI.Xaml.NameScope();
 
-			var __result = global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+			var __result = global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 
 			new global::Windows.UI.Xaml.Controls.Grid() {
 				IsParsing = true,
@@ -16,7 +16,7 @@ namespace Calculator.Droid.__Resources
 
 				Children =
 				{
-					global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+					global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 
 					new global::Windows.UI.Xaml.Controls.ContentPresenter() {
 						IsParsing = true,
@@ -82,14 +82,14 @@ namespace Calculator.Droid.__Resources
 				);
 				global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c191, new global::Windows.UI.Xaml.VisualStateGroup[] 
 				{
-					global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+					global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 
 					new global::Windows.UI.Xaml.VisualStateGroup() {
 						Name = "CommonStates",
 
 						States =
 						{
-							global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+							global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 
 							new global::Windows.UI.Xaml.VisualState() {
 								Name = "Normal",
@@ -103,7 +103,7 @@ namespace Calculator.Droid.__Resources
 
 
 							),
-							global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+							global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 
 							new global::Windows.UI.Xaml.VisualState() {
 								Name = "PointerOver",
@@ -147,7 +147,7 @@ namespace Calculator.Droid.__Resources
 
 
 							),
-							global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+							global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 
 							new global::Windows.UI.Xaml.VisualState() {
 								Name = "Pressed",
@@ -191,7 +191,7 @@ namespace Calculator.Droid.__Resources
 
 
 							),
-							global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+							global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 
 							new global::Windows.UI.Xaml.VisualState() {
 								Name = "Disabled",

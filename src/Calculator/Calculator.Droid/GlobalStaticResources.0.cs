@@ -71,8 +71,13 @@ namespace Calculator.Droid
 			return null;
 		}
 
-		internal static global::Windows.UI.Xaml.ResourceDictionary Styles_37ef0312ad57fff73978e4ca1a1399a4_ResourceDictionary => global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4_ResourceDictionary.Instance.Styles_37ef0312ad57fff73978e4ca1a1399a4_ResourceDictionary;
+		internal static global::Windows.UI.Xaml.ResourceDictionary Styles_37ef0312ad57fff73978e4ca1a1399a4_ResourceDictionary => global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4_ResourceDictionary.Instance.ResourceDictionary;
 
-		internal static global::Windows.UI.Xaml.ResourceDictionary DelighterUnitStyles_49c179378d4c421ddb5c3a36d26bf408_ResourceDictionary => global::Calculator.Droid.__Resources.DelighterUnitStyles_49c179378d4c421ddb5c3a36d26bf408_ResourceDictionary.Instance.DelighterUnitStyles_49c179378d4c421ddb5c3a36d26bf408_ResourceDictionary;
+		internal static class ResourceDictionarySingleton__18
+		{
+			internal static global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4_ResourceDictionary Instance => global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4_ResourceDictionary.Instance;
+		}
+
+		internal static global::Windows.UI.Xaml.ResourceDictionary DelighterUnitStyles_49c179378d4c421ddb5c3a36d26bf408_ResourceDictionary => global::Calculator.Droid.__Resources.DelighterUnitStyles_49c179378d4c421ddb5c3a36d26bf408_ResourceDictionary.Instance.ResourceDictionary;
 	}
 }

@@ -26,7 +26,7 @@ namespace Calculator.Droid.__Resources
 			global::Windows.UI.Xaml.Controls.Grid _37ef0312ad57fff73978e4ca1a1399a4_StylesRDSC12SC13_Instance24 = new global::Windows.UI.Xaml.Controls.Grid(){
 IsParsing = true,
 Name = @"RootGrid",
-Children = {global::Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter(){
+Children = {global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter(){
 IsParsing = true,
 Name = @"ContentPresenter",
 ContentTemplate = new global::Windows.UI.Xaml.DataTemplate(__ResourceOwner_187, new global::Windows.UI.Xaml.FrameworkTemplateBuilder(__owner =>{
@@ -53,7 +53,7 @@ RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows
 				c197.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.VerticalContentAlignmentProperty, new global::Windows.UI.Xaml.Data.Binding{
 Path = "VerticalContentAlignment",
 RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c197, global::Windows.UI.Xaml.Controls.ContentPresenter.BorderBrushProperty, "AppControlForegroundTransparentRevealBorderBrush", isThemeResourceExtension: true, context: global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c197, global::Windows.UI.Xaml.Controls.ContentPresenter.BorderBrushProperty, "AppControlForegroundTransparentRevealBorderBrush", isThemeResourceExtension: true, context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_);
 				c197.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.BorderThicknessProperty, new global::Windows.UI.Xaml.Data.Binding{
 Path = "BorderThickness",
 RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
@@ -65,7 +65,7 @@ RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows
 				c197.CreationComplete();
 return;
 			}))}};
-			global::Windows.UI.Xaml.Controls.Grid __rootInstance = global::Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(_37ef0312ad57fff73978e4ca1a1399a4_StylesRDSC12SC13_Instance24, (c198 =>
+			global::Windows.UI.Xaml.Controls.Grid __rootInstance = global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(_37ef0312ad57fff73978e4ca1a1399a4_StylesRDSC12SC13_Instance24, (c198 =>
 {
 				{
 					_18_229_ns.RegisterName(@"RootGrid", c198);
@@ -75,15 +75,15 @@ return;
 Path = "Background",
 RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 				global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c198, new global::Windows.UI.Xaml.VisualStateGroup[]{
-global::Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup(){
+global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup(){
 Name = @"CommonStates",
-States = {global::Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState(){
+States = {global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState(){
 Name = @"Normal",
 }, (c199 =>{
 				_18_229_ns.RegisterName(@"Normal", c199);
 				Normal = c199;
 return;
-			})), global::Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState(){
+			})), global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState(){
 Name = @"PointerOver",
 }, (c200 =>{
 				_18_229_ns.RegisterName(@"PointerOver", c200);
@@ -93,11 +93,11 @@ Name = @"PointerOver",
 				{
 					c200.Name = "PointerOver";
 					c200.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "(Windows.UI.Xaml.Media:RevealBrush.State)"), "PointerOver"));
-					c200.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListLowBrush", out var __res_in_c200_3048_33_c200_32_setter_86, global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __res_in_c200_3048_33_c200_32_setter_86 : null), "SystemControlHighlightListLowBrush", context: global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
-					c200.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", out var __res_in_c200_3393_33_c200_32_setter_243, global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __res_in_c200_3393_33_c200_32_setter_243 : null), "SystemControlHighlightAltBaseHighBrush", context: global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+					c200.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListLowBrush", out var __res_in_c200_3048_33_c200_32_setter_86, global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __res_in_c200_3048_33_c200_32_setter_86 : null), "SystemControlHighlightListLowBrush", context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+					c200.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", out var __res_in_c200_3393_33_c200_32_setter_243, global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __res_in_c200_3393_33_c200_32_setter_243 : null), "SystemControlHighlightAltBaseHighBrush", context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
 				});
 return;
-			})), global::Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState(){
+			})), global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState(){
 Name = @"Pressed",
 }, (c201 =>{
 				_18_229_ns.RegisterName(@"Pressed", c201);
@@ -107,11 +107,11 @@ Name = @"Pressed",
 				{
 					c201.Name = "Pressed";
 					c201.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "(Windows.UI.Xaml.Media:RevealBrush.State)"), "Pressed"));
-					c201.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListMediumBrush", out var __res_in_c201_4055_33_c201_32_setter_86, global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __res_in_c201_4055_33_c201_32_setter_86 : null), "SystemControlHighlightListMediumBrush", context: global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
-					c201.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", out var __res_in_c201_4400_33_c201_32_setter_243, global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __res_in_c201_4400_33_c201_32_setter_243 : null), "SystemControlHighlightAltBaseHighBrush", context: global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+					c201.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListMediumBrush", out var __res_in_c201_4055_33_c201_32_setter_86, global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __res_in_c201_4055_33_c201_32_setter_86 : null), "SystemControlHighlightListMediumBrush", context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+					c201.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", out var __res_in_c201_4400_33_c201_32_setter_243, global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __res_in_c201_4400_33_c201_32_setter_243 : null), "SystemControlHighlightAltBaseHighBrush", context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
 				});
 return;
-			})), global::Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState(){
+			})), global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState(){
 Name = @"Disabled",
 }, (c202 =>{
 				_18_229_ns.RegisterName(@"Disabled", c202);
@@ -120,7 +120,7 @@ Name = @"Disabled",
 				, () => 
 				{
 					c202.Name = "Disabled";
-					c202.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlDisabledBaseLowBrush", out var __res_in_c202_4783_33_c202_32_setter_84, global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __res_in_c202_4783_33_c202_32_setter_84 : null), "SystemControlDisabledBaseLowBrush", context: global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+					c202.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlDisabledBaseLowBrush", out var __res_in_c202_4783_33_c202_32_setter_84, global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __res_in_c202_4783_33_c202_32_setter_84 : null), "SystemControlDisabledBaseLowBrush", context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
 					c202.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "BorderThickness"), "0"));
 				});
 return;
@@ -231,7 +231,7 @@ return;
 			public global::Android.Views.View Build(global::System.Object __ResourceOwner_188)
 			{
 				global::Windows.UI.Xaml.NameScope _18_627_ns = new global::Windows.UI.Xaml.NameScope();
-				global::Windows.UI.Xaml.Controls.PathIcon _37ef0312ad57fff73978e4ca1a1399a4_CalculatorDroid__Resources_Styles_37ef0312ad57fff73978e4ca1a1399a4_StylesRDSC12StylesRDSC14SC15_XamlApply = global::Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.Controls.PathIcon(){
+				global::Windows.UI.Xaml.Controls.PathIcon _37ef0312ad57fff73978e4ca1a1399a4_CalculatorDroid__Resources_Styles_37ef0312ad57fff73978e4ca1a1399a4_StylesRDSC12StylesRDSC14SC15_XamlApply = global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.Controls.PathIcon(){
 IsParsing = true,
 }, (c204 =>{
 					global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(c204, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);

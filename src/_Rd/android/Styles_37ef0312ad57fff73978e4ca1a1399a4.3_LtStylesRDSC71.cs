@@ -258,8 +258,8 @@ namespace Calculator.Droid.__Resources {
                         @__rdInstance1373.Name = "NormalSize";
                         global::Windows.UI.Xaml.AdaptiveTrigger @__rdInstance1374 = new global::Windows.UI.Xaml.AdaptiveTrigger();
                         @__rdInstance1373.StateTriggers.Add(@__rdInstance1374.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((c160) => {
-                                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c160, global::Windows.UI.Xaml.AdaptiveTrigger.MinWindowHeightProperty, "AppMinWindowHeight", isThemeResourceExtension: false, parseContext: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_);
-                                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c160, global::Windows.UI.Xaml.AdaptiveTrigger.MinWindowWidthProperty, "AppMinWindowWidth", isThemeResourceExtension: false, parseContext: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_);
+                                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c160, global::Windows.UI.Xaml.AdaptiveTrigger.MinWindowHeightProperty, "AppMinWindowHeight", isThemeResourceExtension: false, context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_);
+                                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c160, global::Windows.UI.Xaml.AdaptiveTrigger.MinWindowWidthProperty, "AppMinWindowWidth", isThemeResourceExtension: false, context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_);
                                 }));
                         @__rdInstance1372.States.Add(@__rdInstance1373.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((c161) => {
                                     nameScope.RegisterName("NormalSize", c161);

@@ -139,7 +139,7 @@ namespace Calculator.Droid.__Resources
 
 		global::Windows.UI.Xaml.Controls.UIElementCollection __Resource_185_Instance1_Children = __Resource_185_Instance1.Children;
 		__Resource_185_Instance1_Children.Add(
-	global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+	global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 		
 		new global::Windows.UI.Xaml.Shapes.Rectangle() {
 			IsParsing = true,
@@ -148,19 +148,19 @@ namespace Calculator.Droid.__Resources
 			StrokeThickness = 0D,
 			VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom,
 			Opacity = 0D
-		}, new global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler15(c => { nameScope.RegisterName("Carrot", c);
+		}, new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler15(c => { nameScope.RegisterName("Carrot", c);
 Carrot = (Windows.UI.Xaml.Shapes.Rectangle)c;
 global::Windows.UI.Xaml.Controls.Grid.SetRow(c, 1);
 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c, global::Windows.UI.Xaml.Shapes.Shape.FillProperty, "SystemControlHighlightAccentBrush", true, ParseContext);
  c.Loading += (obj, args) => global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(obj);
 c.CreationComplete(); })));
 		((global::Windows.UI.Xaml.Controls.Panel)__Resource_185_Instance1).Children.Add(
-	global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+	global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 		
 		new global::Windows.UI.Xaml.Controls.ContentPresenter() {
 			IsParsing = true,
 			Name = "ContentPresenter"
-		}, new global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler1(c => { nameScope.RegisterName("ContentPresenter", c);
+		}, new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler1(c => { nameScope.RegisterName("ContentPresenter", c);
 ContentPresenter = (Windows.UI.Xaml.Controls.ContentPresenter)c;
  c.SetBinding(Windows.UI.Xaml.Controls.ContentPresenter.MarginProperty,  new global::Windows.UI.Xaml.Data.Binding()
 		{ 
@@ -217,9 +217,9 @@ global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(c, 
  c.Loading += (obj, args) => global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(obj);
 c.CreationComplete(); })));
 		global::Windows.UI.Xaml.Controls.Grid Styles_37ef0312ad57fff73978e4ca1a1399a4 = 
-	global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+	global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 		__Resource_185_Instance1
-	, new global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler2(c => { nameScope.RegisterName("RootGrid", c);
+	, new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler2(c => { nameScope.RegisterName("RootGrid", c);
 RootGrid = (Windows.UI.Xaml.Controls.Grid)c;
  c.SetBinding(Windows.UI.Xaml.FrameworkElement.BackgroundProperty,  new global::Windows.UI.Xaml.Data.Binding()
 		{ 
@@ -228,26 +228,26 @@ RootGrid = (Windows.UI.Xaml.Controls.Grid)c;
 		});
 global::Windows.UI.Xaml.Controls.Grid __rootInstance = c;
 Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(__rootInstance, new Windows.UI.Xaml.VisualStateGroup[] {
-	global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+	global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 		new global::Windows.UI.Xaml.VisualStateGroup() {
 			Name = "Layout",
 			States = {
-				global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+				global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 					new global::Windows.UI.Xaml.VisualState() {
 						Name = "MinSizeLayout",
 						StateTriggers = {
-							global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+							global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 								new global::Windows.UI.Xaml.AdaptiveTrigger(),
-								new global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler13(trigger => {
+								new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler13(trigger => {
 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(trigger, global::Windows.UI.Xaml.AdaptiveTrigger.MinWindowHeightProperty, "AppMinWindowHeight", false, ParseContext);
 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(trigger, global::Windows.UI.Xaml.AdaptiveTrigger.MinWindowWidthProperty, "AppMinWindowWidth", false, ParseContext);
 								}))
 						}
 					},
-					new global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("MinSizeLayout", state);
+					new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("MinSizeLayout", state);
 MinSizeLayout = (Windows.UI.Xaml.VisualState)state;
 })),
-				global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+				global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 					new global::Windows.UI.Xaml.VisualState() {
 						Name = "DefaultLayout",
 						StateTriggers = {
@@ -259,30 +259,30 @@ MinSizeLayout = (Windows.UI.Xaml.VisualState)state;
 							}
 						}
 					},
-					new global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("DefaultLayout", state);
+					new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("DefaultLayout", state);
 DefaultLayout = (Windows.UI.Xaml.VisualState)state;
 }))
 			}
 		},
-		new global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler6(group => { nameScope.RegisterName("Layout", group);
+		new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler6(group => { nameScope.RegisterName("Layout", group);
 Layout = (Windows.UI.Xaml.VisualStateGroup)group;
 })),
-	global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+	global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 		new global::Windows.UI.Xaml.VisualStateGroup() {
 			Name = "CommonStates",
 			States = {
-				global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+				global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 					new global::Windows.UI.Xaml.VisualState() {
 						Name = "Normal"
 					},
-					new global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("Normal", state);
+					new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("Normal", state);
 Normal = (Windows.UI.Xaml.VisualState)state;
 })),
-				global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+				global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 					new global::Windows.UI.Xaml.VisualState() {
 						Name = "PointerOver"
 					},
-					new global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("PointerOver", state);
+					new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("PointerOver", state);
 PointerOver = (Windows.UI.Xaml.VisualState)state;
 		global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 		{ 
@@ -292,11 +292,11 @@ state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml
 state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, new global::Windows.UI.Xaml.PropertyPath("Foreground")), ResolveResource("SystemControlHighlightAltBaseHighBrush")).ApplyThemeResourceUpdateValues("SystemControlHighlightAltBaseHighBrush", ParseContext));
 		});
 })),
-				global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+				global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 					new global::Windows.UI.Xaml.VisualState() {
 						Name = "Pressed"
 					},
-					new global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("Pressed", state);
+					new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("Pressed", state);
 Pressed = (Windows.UI.Xaml.VisualState)state;
 		global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 		{ 
@@ -306,11 +306,11 @@ state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml
 state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, new global::Windows.UI.Xaml.PropertyPath("Foreground")), ResolveResource("SystemControlHighlightAltBaseMediumLowBrush")).ApplyThemeResourceUpdateValues("SystemControlHighlightAltBaseMediumLowBrush", ParseContext));
 		});
 })),
-				global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+				global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 					new global::Windows.UI.Xaml.VisualState() {
 						Name = "Disabled"
 					},
-					new global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("Disabled", state);
+					new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("Disabled", state);
 Disabled = (Windows.UI.Xaml.VisualState)state;
 		global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 		{ 
@@ -319,11 +319,11 @@ Disabled = (Windows.UI.Xaml.VisualState)state;
 state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, new global::Windows.UI.Xaml.PropertyPath("BorderThickness")), "0"));
 		});
 })),
-				global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+				global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 					new global::Windows.UI.Xaml.VisualState() {
 						Name = "Checked"
 					},
-					new global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("Checked", state);
+					new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("Checked", state);
 Checked = (Windows.UI.Xaml.VisualState)state;
 		global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 		{ 
@@ -333,11 +333,11 @@ state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml
 state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_CarrotSubject, new global::Windows.UI.Xaml.PropertyPath("Opacity")), "1"));
 		});
 })),
-				global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+				global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 					new global::Windows.UI.Xaml.VisualState() {
 						Name = "CheckedPointerOver"
 					},
-					new global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("CheckedPointerOver", state);
+					new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("CheckedPointerOver", state);
 CheckedPointerOver = (Windows.UI.Xaml.VisualState)state;
 		global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 		{ 
@@ -348,11 +348,11 @@ state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml
 state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_CarrotSubject, new global::Windows.UI.Xaml.PropertyPath("Opacity")), "1"));
 		});
 })),
-				global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+				global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 					new global::Windows.UI.Xaml.VisualState() {
 						Name = "CheckedPressed"
 					},
-					new global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("CheckedPressed", state);
+					new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("CheckedPressed", state);
 CheckedPressed = (Windows.UI.Xaml.VisualState)state;
 		global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 		{ 
@@ -363,11 +363,11 @@ state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml
 state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_CarrotSubject, new global::Windows.UI.Xaml.PropertyPath("Opacity")), "1"));
 		});
 })),
-				global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
+				global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 					new global::Windows.UI.Xaml.VisualState() {
 						Name = "CheckedDisabled"
 					},
-					new global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("CheckedDisabled", state);
+					new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("CheckedDisabled", state);
 CheckedDisabled = (Windows.UI.Xaml.VisualState)state;
 		global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 		{ 
@@ -380,7 +380,7 @@ state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml
 }))
 			}
 		},
-		new global::Calculator.Droid.__Resources.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler6(group => { nameScope.RegisterName("CommonStates", group);
+		new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler6(group => { nameScope.RegisterName("CommonStates", group);
 CommonStates = (Windows.UI.Xaml.VisualStateGroup)group;
 }))
 });

@@ -239,7 +239,7 @@ namespace Calculator.Droid.__Resources
 			return returnStyle_0;
 		}
 		
-		internal global::Windows.UI.Xaml.ResourceDictionary DelighterUnitStyles_49c179378d4c421ddb5c3a36d26bf408_ResourceDictionary { 
+		internal global::Windows.UI.Xaml.ResourceDictionary ResourceDictionary { 
 			get
 			{
 				if(_DelighterUnitStyles_49c179378d4c421ddb5c3a36d26bf408_ResourceDictionary == null)
@@ -281,6 +281,6 @@ namespace Calculator.Droid.__Resources
 			}
 		}
 		
-		global::Windows.UI.Xaml.ResourceDictionary global::Uno.UI.IXamlResourceDictionaryProvider.GetResourceDictionary() => DelighterUnitStyles_49c179378d4c421ddb5c3a36d26bf408_ResourceDictionary;
+		global::Windows.UI.Xaml.ResourceDictionary global::Uno.UI.IXamlResourceDictionaryProvider.GetResourceDictionary() => ResourceDictionary;
 	}
 }

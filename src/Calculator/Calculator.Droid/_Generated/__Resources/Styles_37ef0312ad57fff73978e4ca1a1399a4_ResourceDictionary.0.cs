@@ -522,7 +522,7 @@ namespace Calculator.Droid.__Resources
 			return global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(), (global::Windows.UI.Xaml.Media.SolidColorBrush c38)=>{ ResourceResolverSingleton.Instance.ApplyResource(c38, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorWindowColor", true, __ParseContext_); } );
 		}
 		
-		internal global::Windows.UI.Xaml.ResourceDictionary Styles_37ef0312ad57fff73978e4ca1a1399a4_ResourceDictionary { 
+		internal global::Windows.UI.Xaml.ResourceDictionary ResourceDictionary { 
 			get
 			{
 				if(_Styles_37ef0312ad57fff73978e4ca1a1399a4_ResourceDictionary == null)
@@ -588,6 +588,6 @@ namespace Calculator.Droid.__Resources
 			}
 		}
 		
-		global::Windows.UI.Xaml.ResourceDictionary global::Uno.UI.IXamlResourceDictionaryProvider.GetResourceDictionary() => Styles_37ef0312ad57fff73978e4ca1a1399a4_ResourceDictionary;
+		global::Windows.UI.Xaml.ResourceDictionary global::Uno.UI.IXamlResourceDictionaryProvider.GetResourceDictionary() => ResourceDictionary;
 	}
 }

@@ -6,7 +6,7 @@ using Windows.UI.Xaml.Media.Animation;
 
 namespace Calculator.Droid.__Resources
 {
-	class _Styles_4835ed60192ccf7af49d76365fce9e26_StylesRDSC4
+	class _Styles_37ef0312ad57fff73978e4ca1a1399a4_StylesRDSC4
 	{
 		private Windows.UI.Xaml.Data.ElementNameSubject _NormalOutputSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
 		private global::Windows.UI.Xaml.Controls.TextBlock NormalOutput
@@ -116,10 +116,10 @@ namespace Calculator.Droid.__Resources
 				_ActiveStatesSubject.ElementInstance = value;
 			}
 		}
-		public Android.Views.View Build()
+		public Android.Views.View Build(object __ResourceOwner_174)
 		{
 			global::Windows.UI.Xaml.NameScope __nameScope = new global::Windows.UI.Xaml.NameScope();
-			var __rootInstance = global::Styles_4835ed60192ccf7af49d76365fce9e26XamlApplyExtensions.Styles_4835ed60192ccf7af49d76365fce9e26_XamlApply(
+			var __rootInstance = global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 				new global::Windows.UI.Xaml.Controls.Grid()
 				{
 					Name = "Border",
@@ -139,12 +139,12 @@ namespace Calculator.Droid.__Resources
 					,
 					Children =
 					{
-						global::Styles_4835ed60192ccf7af49d76365fce9e26XamlApplyExtensions.Styles_4835ed60192ccf7af49d76365fce9e26_XamlApply(
+						global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 							new global::Windows.UI.Xaml.Controls.Viewbox()
 							{
 								Height = 75,
 								Child = 
-								global::Styles_4835ed60192ccf7af49d76365fce9e26XamlApplyExtensions.Styles_4835ed60192ccf7af49d76365fce9e26_XamlApply(
+								global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 									new global::Windows.UI.Xaml.Controls.TextBlock()
 									{
 										Name = "NormalOutput",
@@ -174,7 +174,7 @@ namespace Calculator.Droid.__Resources
 								}
 							)
 							,
-							global::Styles_4835ed60192ccf7af49d76365fce9e26XamlApplyExtensions.Styles_4835ed60192ccf7af49d76365fce9e26_XamlApply(
+							global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 								new global::Windows.UI.Xaml.Controls.HyperlinkButton()
 								{
 									Name = "ScrollLeft",
@@ -185,7 +185,7 @@ namespace Calculator.Droid.__Resources
 									Padding = new global::Windows.UI.Xaml.Thickness(0, -3, 0, 4),
 									VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top,
 									Content = 
-									global::Styles_4835ed60192ccf7af49d76365fce9e26XamlApplyExtensions.Styles_4835ed60192ccf7af49d76365fce9e26_XamlApply(
+									global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 										new global::Windows.UI.Xaml.Controls.FontIcon()
 										{
 											Name = "ScrollLeftText",
@@ -214,7 +214,7 @@ namespace Calculator.Droid.__Resources
 								}
 							)
 							,
-							global::Styles_4835ed60192ccf7af49d76365fce9e26XamlApplyExtensions.Styles_4835ed60192ccf7af49d76365fce9e26_XamlApply(
+							global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 								new global::Windows.UI.Xaml.Controls.HyperlinkButton()
 								{
 									Name = "ScrollRight",
@@ -225,7 +225,7 @@ namespace Calculator.Droid.__Resources
 									Padding = new global::Windows.UI.Xaml.Thickness(0, -3, 0, 4),
 									VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top,
 									Content = 
-									global::Styles_4835ed60192ccf7af49d76365fce9e26XamlApplyExtensions.Styles_4835ed60192ccf7af49d76365fce9e26_XamlApply(
+									global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 										new global::Windows.UI.Xaml.Controls.FontIcon()
 										{
 											Name = "ScrollRightText",
@@ -262,13 +262,13 @@ namespace Calculator.Droid.__Resources
 					__owner.SetBinding(global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Windows.UI.Xaml.Data.Binding(){ Path = "Background", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(__owner, new global::Windows.UI.Xaml.VisualStateGroup[]
 					{
-						global::Styles_4835ed60192ccf7af49d76365fce9e26XamlApplyExtensions.Styles_4835ed60192ccf7af49d76365fce9e26_XamlApply(
+						global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 							new global::Windows.UI.Xaml.VisualStateGroup()
 							{
 								Name = "ActiveStates",
 								States =
 								{
-									global::Styles_4835ed60192ccf7af49d76365fce9e26XamlApplyExtensions.Styles_4835ed60192ccf7af49d76365fce9e26_XamlApply(
+									global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 										new global::Windows.UI.Xaml.VisualState()
 										{
 											Name = "Active"
@@ -280,7 +280,7 @@ namespace Calculator.Droid.__Resources
 										}
 									)
 									,
-									global::Styles_4835ed60192ccf7af49d76365fce9e26XamlApplyExtensions.Styles_4835ed60192ccf7af49d76365fce9e26_XamlApply(
+									global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 										new global::Windows.UI.Xaml.VisualState()
 										{
 											Name = "Normal",

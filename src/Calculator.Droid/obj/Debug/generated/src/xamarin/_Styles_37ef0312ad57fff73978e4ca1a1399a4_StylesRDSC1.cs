@@ -297,7 +297,7 @@ namespace Calculator.Droid.__Resources
 					nameScope.RegisterName("KeyBoardEntry", keyBoardEntryState);
 					this.@KeyBoardEntry = keyBoardEntryState;
 				}));
-				global::Windows.UI.Xaml.Controls.VisualStateManager.SetVisualStateGroups(grid,
+				global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(grid,
 					new global::Windows.UI.Xaml.VisualStateGroup[]
 					{
 						Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(commonStatesGroup, delegate(global::Windows.UI.Xaml.VisualStateGroup commonStates)

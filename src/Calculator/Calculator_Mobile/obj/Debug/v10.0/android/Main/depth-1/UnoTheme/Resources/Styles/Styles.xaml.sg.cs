@@ -26,7 +26,7 @@ namespace Calculator.Droid.__Resources
 				Name = @"RootGrid",
 				Children =
 				{
-					global::Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter()
+					global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter()
 					{
 						IsParsing = true,
 						Name = "ContentPresenter",
@@ -40,7 +40,7 @@ namespace Calculator.Droid.__Resources
 						c.SetBinding(Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, new global::Windows.UI.Xaml.Data.Binding{ Path = "VerticalAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 						c.SetBinding(Windows.UI.Xaml.Controls.ContentPresenter.HorizontalContentAlignmentProperty, new global::Windows.UI.Xaml.Data.Binding{ Path = "HorizontalContentAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 						c.SetBinding(Windows.UI.Xaml.Controls.ContentPresenter.VerticalContentAlignmentProperty, new global::Windows.UI.Xaml.Data.Binding{ Path = "VerticalContentAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c, Windows.UI.Xaml.Controls.ContentPresenter.BorderBrushProperty, "AppControlForegroundTransparentRevealBorderBrush", isThemeResourceExtension: true, context: global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c, Windows.UI.Xaml.Controls.ContentPresenter.BorderBrushProperty, "AppControlForegroundTransparentRevealBorderBrush", isThemeResourceExtension: true, context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_);
 						c.SetBinding(Windows.UI.Xaml.Controls.ContentPresenter.BorderThicknessProperty, new global::Windows.UI.Xaml.Data.Binding{ Path = "BorderThickness", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 						c.SetBinding(Windows.UI.Xaml.Controls.ContentPresenter.FontSizeProperty, new global::Windows.UI.Xaml.Data.Binding{ Path = "FontSize", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 						global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(c,global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
@@ -56,7 +56,7 @@ namespace Calculator.Droid.__Resources
 				}
 			};
 
-			var that = global::Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(__that, c =>
+			var that = global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(__that, c =>
 			{
 				__nameScopeBuilder.RegisterName("RootGrid", c);
 				this.RootGrid = c;
@@ -65,17 +65,17 @@ namespace Calculator.Droid.__Resources
 
 				Windows.UI.Xaml.VisualStateGroup[] __visualStates = new Windows.UI.Xaml.VisualStateGroup[1];
 				__visualStates[0] =
-				global::Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new Windows.UI.Xaml.VisualStateGroup(){ Name = "CommonStates"}, c =>
+				global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new Windows.UI.Xaml.VisualStateGroup(){ Name = "CommonStates"}, c =>
 				{
 					c.States.Add(
-					global::Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new Windows.UI.Xaml.VisualState(){ Name = "Normal"}, c =>
+					global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new Windows.UI.Xaml.VisualState(){ Name = "Normal"}, c =>
 					{
 						__nameScopeBuilder.RegisterName("Normal", c);
 						this.Normal = c;
 					})
 					);
 					c.States.Add(
-					global::Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new Windows.UI.Xaml.VisualState(){ Name = "PointerOver"}, c =>
+					global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new Windows.UI.Xaml.VisualState(){ Name = "PointerOver"}, c =>
 					{
 						__nameScopeBuilder.RegisterName("PointerOver", c);
 						this.PointerOver = c;
@@ -90,20 +90,20 @@ namespace Calculator.Droid.__Resources
 							c.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter
 							{
 								Target = new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"),
-								Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AppControlHoverButtonFaceBrush", out var __backgroundValue, global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __backgroundValue : null,
-							}, "AppControlHoverButtonFaceBrush", global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
+								Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AppControlHoverButtonFaceBrush", out var __backgroundValue, global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __backgroundValue : null,
+							}, "AppControlHoverButtonFaceBrush", global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
 							);
 							c.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter
 							{
 								Target = new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"),
-								Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", out var __foregroundValue, global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __foregroundValue : null,
-							}, "SystemControlHighlightAltBaseHighBrush", global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
+								Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", out var __foregroundValue, global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __foregroundValue : null,
+							}, "SystemControlHighlightAltBaseHighBrush", global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
 							);
 						});
 					})
 					);
 					c.States.Add(
-					global::Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new Windows.UI.Xaml.VisualState(){ Name = "Pressed"}, c =>
+					global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new Windows.UI.Xaml.VisualState(){ Name = "Pressed"}, c =>
 					{
 						__nameScopeBuilder.RegisterName("Pressed", c);
 						this.Pressed = c;
@@ -118,20 +118,20 @@ namespace Calculator.Droid.__Resources
 							c.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter
 							{
 								Target = new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"),
-								Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AppControlPressedButtonFaceBrush", out var __backgroundValue, global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __backgroundValue : null,
-							}, "AppControlPressedButtonFaceBrush", global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
+								Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AppControlPressedButtonFaceBrush", out var __backgroundValue, global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __backgroundValue : null,
+							}, "AppControlPressedButtonFaceBrush", global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
 							);
 							c.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter
 							{
 								Target = new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"),
-								Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", out var __foregroundValue, global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __foregroundValue : null,
-							}, "SystemControlHighlightAltBaseHighBrush", global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
+								Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", out var __foregroundValue, global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __foregroundValue : null,
+							}, "SystemControlHighlightAltBaseHighBrush", global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
 							);
 						});
 					})
 					);
 					c.States.Add(
-					global::Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new Windows.UI.Xaml.VisualState(){ Name = "Disabled"}, c =>
+					global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new Windows.UI.Xaml.VisualState(){ Name = "Disabled"}, c =>
 					{
 						__nameScopeBuilder.RegisterName("Disabled", c);
 						this.Disabled = c;
@@ -140,8 +140,8 @@ namespace Calculator.Droid.__Resources
 							c.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter
 							{
 								Target = new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"),
-								Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlDisabledBaseLowBrush", out var __foregroundValue, global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __foregroundValue : null,
-							}, "SystemControlDisabledBaseLowBrush", global::GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
+								Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlDisabledBaseLowBrush", out var __foregroundValue, global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __foregroundValue : null,
+							}, "SystemControlDisabledBaseLowBrush", global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
 							);
 							c.Setters.Add(new global::Windows.UI.Xaml.Setter
 							{
@@ -153,7 +153,7 @@ namespace Calculator.Droid.__Resources
 					})
 					);
 					__visualStates[0] =
-					global::Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(c, c =>
+					global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(c, c =>
 					{
 						__nameScopeBuilder.RegisterName("CommonStates", c);
 						this.CommonStates = c;

@@ -1,0 +1,44 @@
+using Windows.ApplicationModel.Activation;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Data;
+using CalculatorApp.Controls;
+using CalculatorApp.Converters;
+using CalculatorApp.ViewModel;
+
+namespace CalculatorApp
+{
+	/// <summary>Loads the app's resources and shows the calculator in the mode the launch argument names
+	/// (Standard, Scientific or Programmer): the navigation menu of the full app is not part of this code.</summary>
+	public sealed class App : Application
+	{
+		public App()
+		{
+			Calculator.Droid.GlobalStaticResources.Initialize();
+			Calculator.Droid.GlobalStaticResources.RegisterResourceDictionariesBySource();
+			Resources.MergedDictionaries.Add(Calculator.Droid.GlobalStaticResources.Styles_37ef0312ad57fff73978e4ca1a1399a4_ResourceDictionary);
+			Resources.MergedDictionaries.Add(Calculator.Droid.GlobalStaticResources.DelighterUnitStyles_49c179378d4c421ddb5c3a36d26bf408_ResourceDictionary);
+			Resources["BooleanToVisibilityConverter"] = new BooleanToVisibilityConverter();
+			Resources["BooleanToVisibilityNegationConverter"] = new BooleanToVisibilityNegationConverter();
+			Resources["ItemSizeToVisibilityConverter"] = new ItemSizeToVisibilityConverter();
+			Resources["ItemSizeToVisibilityNegationConverter"] = new ItemSizeToVisibilityNegationConverter();
+			Resources["ZeroToEmptyStringConverter"] = new ZeroToEmptyStringConverter();
+		}
+
+		protected override void OnLaunched(LaunchActivatedEventArgs args)
+		{
+			var mode = string.IsNullOrWhiteSpace(args.Arguments) ? "Standard" : args.Arguments.Trim();
+			var model = new StandardCalculatorViewModel { IsProgrammer = mode == "Programmer" };
+			var result = new CalculationResult { Name = "CalculatorResults", Style = (Style)Resources["CalculationResultStyleL"] };
+			result.SetBinding(CalculationResult.DisplayValueProperty, new Binding { Path = new PropertyPath("DisplayValue") });
+			var page = new StackPanel { DataContext = model };
+			page.Children.Add(new TitleBar());
+			page.Children.Add(result);
+			if (model.IsProgrammer) page.Children.Add(new CalculatorProgrammerOperators());
+			page.Children.Add(mode == "Scientific" ? new CalculatorScientificOperators() : (UIElement)new CalculatorStandardOperators());
+			page.Children.Add(new HistoryList { DataContext = model.HistoryVM });
+			Window.Current.Content = page;
+			Window.Current.Activate();
+		}
+	}
+}
