@@ -35,7 +35,13 @@ namespace CalculatorApp
 			page.Children.Add(new TitleBar());
 			page.Children.Add(result);
 			if (model.IsProgrammer) page.Children.Add(new CalculatorProgrammerOperators());
-			page.Children.Add(mode == "Scientific" ? new CalculatorScientificOperators() : (UIElement)new CalculatorStandardOperators());
+			if (mode == "Scientific")
+			{
+				var scientific = new CalculatorScientificOperators();
+				scientific.SetBinding(CalculatorScientificOperators.IsErrorVisualStateProperty, new Binding { Path = new PropertyPath("IsInError") });
+				page.Children.Add(scientific);
+			}
+			else page.Children.Add(new CalculatorStandardOperators());
 			page.Children.Add(new HistoryList { DataContext = model.HistoryVM });
 			Window.Current.Content = page;
 			Window.Current.Activate();
