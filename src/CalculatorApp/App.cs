@@ -29,7 +29,7 @@ namespace CalculatorApp
 		{
 			var mode = string.IsNullOrWhiteSpace(args.Arguments) ? "Standard" : args.Arguments.Trim();
 			var model = new StandardCalculatorViewModel { IsProgrammer = mode == "Programmer" };
-			var result = new CalculationResult { Name = "CalculatorResults", Style = (Style)Resources["CalculationResultStyleL"] };
+			var result = new CalculationResult { Name = "CalculatorResults", Style = (Style)Resources["CalculationResultStyleM"] };
 			result.SetBinding(CalculationResult.DisplayValueProperty, new Binding { Path = new PropertyPath("DisplayValue") });
 			var page = new StackPanel { DataContext = model };
 			page.Children.Add(new TitleBar());

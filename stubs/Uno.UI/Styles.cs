@@ -112,9 +112,8 @@ namespace Windows.UI.Xaml
 
 		IEnumerable<SetterBase> AllSetters() => (BasedOn?.AllSetters() ?? Enumerable.Empty<SetterBase>()).Concat(Setters);
 
-		internal void ApplyTo(DependencyObject element) { foreach (var s in AllSetters()) s.ApplyTo(element, StyleLayer); }
-		internal void Undo(DependencyObject element) { foreach (var s in AllSetters()) s.Undo(element, StyleLayer); }
-		const int StyleLayer = 2;
+		internal void ApplyTo(DependencyObject element) { foreach (var s in AllSetters()) s.ApplyTo(element, DependencyObject.StyleLayer); }
+		internal void Undo(DependencyObject element) { foreach (var s in AllSetters()) s.Undo(element, DependencyObject.StyleLayer); }
 	}
 
 	public sealed class ResourceDictionary : DependencyObject

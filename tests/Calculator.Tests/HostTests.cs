@@ -51,12 +51,14 @@ namespace Calculator.Tests
         public void ScientificKeypadCalculates()
         {
             Shows(Run("Scientific", Clicks("num2Button powerButton num1Button num0Button equalButton")).Last(), "1024", "CalculatorResults");
-            var screens = Run("Scientific", "click num3Button", "click num0Button", "click sinButton", "check shiftButton", "click num0Button", "click decimalSeparatorButton", "click num5Button", "click invsinButton", "uncheck shiftButton");
+            var screens = Run("Scientific", "click num3Button", "click num0Button", "click sinButton", "check shiftButton", "click num0Button", "click decimalSeparatorButton", "click num5Button", "click invsinButton", "uncheck shiftButton", "resize 1024 768");
             Shows(screens[3], "0.5", "CalculatorResults");
             Assert.DoesNotContain("[invsinButton]", screens[3]);
             Shows(screens[8], "30", "CalculatorResults");
             Assert.Contains("[sinButton]", screens[9]);
             Assert.DoesNotContain("[invsinButton]", screens[9]);
+            Assert.Contains("[invsinButton]", screens[10]);    // the wide layout's Completed handler shows every row
+            Assert.Contains("[sinButton]", screens[10]);
         }
 
         [Fact]
