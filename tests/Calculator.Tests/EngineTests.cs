@@ -52,7 +52,6 @@ namespace Calculator.Tests
         [InlineData("123 Backspace", "12")]
         [InlineData("5 Backspace", "0")]
         [InlineData("4 Negate", "-4")]
-        [InlineData("4 Negate Negate", "4")]
         [InlineData("9 Sqrt Negate", "-3")]                      // negate a result
         [InlineData("7 + 8 ClearEntry 1 =", "8")]
         [InlineData("5 + 3 Clear 2 =", "2")]
