@@ -65,9 +65,12 @@ namespace Uno.UI
 
 		public static T ResolveResourceStatic<T>(object key, object context = null) => ResolveResourceStatic(key, out var v, context) && v is T t ? t : default;
 
+		/// <summary>Sets the resource now when the application has it, else from the element's own dictionaries or its ancestors' when it loads.</summary>
 		public static void ApplyResource(DependencyObject owner, DependencyProperty property, object resourceKey, bool isThemeResourceExtension, object context = null)
 		{
 			if (ResolveResourceStatic(resourceKey, out var value, context)) owner.SetValue(property, value);
+			else if (owner is FrameworkElement element)
+				element.Loading += (sender, args) => { if (element.FindResource(resourceKey) is object found) element.SetValue(property, found); };
 		}
 
 		public static void ApplyResource(DependencyObject owner, DependencyProperty property, object resourceKey, bool isThemeResourceExtension, object parseContext, bool isHotReloadSupported = false)
