@@ -16,8 +16,8 @@ namespace CalculatorApp
 		{
 			Calculator.Droid.GlobalStaticResources.Initialize();
 			Calculator.Droid.GlobalStaticResources.RegisterResourceDictionariesBySource();
-			Resources.MergedDictionaries.Add(Calculator.Droid.GlobalStaticResources.Styles_37ef0312ad57fff73978e4ca1a1399a4_ResourceDictionary);
-			Resources.MergedDictionaries.Add(Calculator.Droid.GlobalStaticResources.DelighterUnitStyles_49c179378d4c421ddb5c3a36d26bf408_ResourceDictionary);
+			Resources.MergedDictionaries.Add(Uno.UI.ResourceResolver.RetrieveDictionaryForSource("ms-appx:///Calculator.Droid/Styles.xaml"));
+			Resources.MergedDictionaries.Add(Uno.UI.ResourceResolver.RetrieveDictionaryForSource("ms-appx:///Calculator.Droid/Views/DelighterUnitStyles.xaml"));
 			Resources["BooleanToVisibilityConverter"] = new BooleanToVisibilityConverter();
 			Resources["BooleanToVisibilityNegationConverter"] = new BooleanToVisibilityNegationConverter();
 			Resources["ItemSizeToVisibilityConverter"] = new ItemSizeToVisibilityConverter();

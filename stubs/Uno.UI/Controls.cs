@@ -12,9 +12,7 @@ namespace Windows.UI.Xaml.Controls
 	public enum ScrollMode { Disabled, Enabled, Auto }
 	public enum ScrollBarVisibility { Disabled, Auto, Hidden, Visible }
 	public enum ZoomMode { Disabled, Enabled }
-	public enum Orientation { Vertical, Horizontal }
 	public enum ListViewSelectionMode { None, Single, Multiple, Extended }
-	public enum ClickMode { Release, Press, Hover }
 
 	public class UIElementCollection : IList<UIElement>
 	{
@@ -41,19 +39,14 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty BorderBrushProperty = DependencyProperty.Register("BorderBrush", typeof(Media.Brush), typeof(Panel), new PropertyMetadata(null));
 		public static readonly DependencyProperty BorderThicknessProperty = DependencyProperty.Register("BorderThickness", typeof(Thickness), typeof(Panel), new PropertyMetadata(default(Thickness)));
 		public static readonly DependencyProperty PaddingProperty = DependencyProperty.Register("Padding", typeof(Thickness), typeof(Panel), new PropertyMetadata(default(Thickness)));
-		public static readonly DependencyProperty CornerRadiusProperty = DependencyProperty.Register("CornerRadius", typeof(CornerRadius), typeof(Panel), new PropertyMetadata(default(CornerRadius)));
 		public Panel() { Children = new UIElementCollection(this); }
 		public UIElementCollection Children { get; }
 		public Media.Brush BorderBrush { get => (Media.Brush)GetValue(BorderBrushProperty); set => SetValue(BorderBrushProperty, value); }
 		public Thickness BorderThickness { get => (Thickness)GetValue(BorderThicknessProperty); set => SetValue(BorderThicknessProperty, value); }
 		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
-		public CornerRadius CornerRadius { get => (CornerRadius)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
 	}
 
-	public class StackPanel : Panel
-	{
-		public Orientation Orientation { get; set; }
-	}
+	public class StackPanel : Panel { }
 
 	public class RowDefinition : DependencyObject
 	{
@@ -69,10 +62,8 @@ namespace Windows.UI.Xaml.Controls
 	{
 		public static readonly DependencyProperty WidthProperty = DependencyProperty.Register("Width", typeof(GridLength), typeof(ColumnDefinition), new PropertyMetadata(new GridLength(1, GridUnitType.Star)));
 		public static readonly DependencyProperty MinWidthProperty = DependencyProperty.Register("MinWidth", typeof(double), typeof(ColumnDefinition), new PropertyMetadata(0d));
-		public static readonly DependencyProperty MaxWidthProperty = DependencyProperty.Register("MaxWidth", typeof(double), typeof(ColumnDefinition), new PropertyMetadata(double.PositiveInfinity));
 		public GridLength Width { get => (GridLength)GetValue(WidthProperty); set => SetValue(WidthProperty, value); }
 		public double MinWidth { get => (double)GetValue(MinWidthProperty); set => SetValue(MinWidthProperty, value); }
-		public double MaxWidth { get => (double)GetValue(MaxWidthProperty); set => SetValue(MaxWidthProperty, value); }
 	}
 
 	public class Grid : Panel
@@ -82,22 +73,14 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty ColumnProperty = Attached("Column", 0);
 		public static readonly DependencyProperty RowSpanProperty = Attached("RowSpan", 1);
 		public static readonly DependencyProperty ColumnSpanProperty = Attached("ColumnSpan", 1);
-		public static readonly DependencyProperty RowSpacingProperty = DependencyProperty.Register("RowSpacing", typeof(double), typeof(Grid), new PropertyMetadata(0d));
-		public static readonly DependencyProperty ColumnSpacingProperty = DependencyProperty.Register("ColumnSpacing", typeof(double), typeof(Grid), new PropertyMetadata(0d));
 
 		public IList<RowDefinition> RowDefinitions { get; } = new List<RowDefinition>();
 		public IList<ColumnDefinition> ColumnDefinitions { get; } = new List<ColumnDefinition>();
-		public double RowSpacing { get => (double)GetValue(RowSpacingProperty); set => SetValue(RowSpacingProperty, value); }
-		public double ColumnSpacing { get => (double)GetValue(ColumnSpacingProperty); set => SetValue(ColumnSpacingProperty, value); }
 
 		public static void SetRow(DependencyObject element, int value) => element.SetValue(RowProperty, value);
-		public static int GetRow(DependencyObject element) => (int)element.GetValue(RowProperty);
 		public static void SetColumn(DependencyObject element, int value) => element.SetValue(ColumnProperty, value);
-		public static int GetColumn(DependencyObject element) => (int)element.GetValue(ColumnProperty);
 		public static void SetRowSpan(DependencyObject element, int value) => element.SetValue(RowSpanProperty, value);
-		public static int GetRowSpan(DependencyObject element) => (int)element.GetValue(RowSpanProperty);
 		public static void SetColumnSpan(DependencyObject element, int value) => element.SetValue(ColumnSpanProperty, value);
-		public static int GetColumnSpan(DependencyObject element) => (int)element.GetValue(ColumnSpanProperty);
 	}
 
 	public class Border : FrameworkElement
@@ -105,13 +88,11 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty BorderBrushProperty = DependencyProperty.Register("BorderBrush", typeof(Media.Brush), typeof(Border), new PropertyMetadata(null));
 		public static readonly DependencyProperty BorderThicknessProperty = DependencyProperty.Register("BorderThickness", typeof(Thickness), typeof(Border), new PropertyMetadata(default(Thickness)));
 		public static readonly DependencyProperty PaddingProperty = DependencyProperty.Register("Padding", typeof(Thickness), typeof(Border), new PropertyMetadata(default(Thickness)));
-		public static readonly DependencyProperty CornerRadiusProperty = DependencyProperty.Register("CornerRadius", typeof(CornerRadius), typeof(Border), new PropertyMetadata(default(CornerRadius)));
 		UIElement _child;
 		public UIElement Child { get => _child; set { RemoveVisualChild(_child); _child = value; AddVisualChild(value); } }
 		public Media.Brush BorderBrush { get => (Media.Brush)GetValue(BorderBrushProperty); set => SetValue(BorderBrushProperty, value); }
 		public Thickness BorderThickness { get => (Thickness)GetValue(BorderThicknessProperty); set => SetValue(BorderThicknessProperty, value); }
 		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
-		public CornerRadius CornerRadius { get => (CornerRadius)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
 	}
 
 	public class Viewbox : FrameworkElement
@@ -119,10 +100,8 @@ namespace Windows.UI.Xaml.Controls
 		UIElement _child;
 		public UIElement Child { get => _child; set { RemoveVisualChild(_child); _child = value; AddVisualChild(value); } }
 		public Media.Stretch Stretch { get; set; }
-		public StretchDirection StretchDirection { get; set; }
 	}
 
-	public enum StretchDirection { UpOnly, DownOnly, Both }
 
 	public sealed class ControlTemplate : FrameworkTemplate
 	{
@@ -152,7 +131,6 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty IsTabStopProperty = Register<bool>("IsTabStop", true);
 		public static readonly DependencyProperty TabNavigationProperty = Register<Input.KeyboardNavigationMode>("TabNavigation");
 		public static readonly DependencyProperty TabIndexProperty = Register<int>("TabIndex");
-		public static readonly DependencyProperty CornerRadiusProperty = Register<CornerRadius>("CornerRadius");
 
 		public ControlTemplate Template { get => (ControlTemplate)GetValue(TemplateProperty); set => SetValue(TemplateProperty, value); }
 		public Media.Brush Foreground { get => (Media.Brush)GetValue(ForegroundProperty); set => SetValue(ForegroundProperty, value); }
@@ -169,7 +147,6 @@ namespace Windows.UI.Xaml.Controls
 		public bool IsTabStop { get => (bool)GetValue(IsTabStopProperty); set => SetValue(IsTabStopProperty, value); }
 		public Input.KeyboardNavigationMode TabNavigation { get => (Input.KeyboardNavigationMode)GetValue(TabNavigationProperty); set => SetValue(TabNavigationProperty, value); }
 		public int TabIndex { get => (int)GetValue(TabIndexProperty); set => SetValue(TabIndexProperty, value); }
-		public CornerRadius CornerRadius { get => (CornerRadius)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
 
 		UIElement _templateRoot;
 
@@ -179,7 +156,6 @@ namespace Windows.UI.Xaml.Controls
 			if (IsLoaded) ApplyTemplateCore();
 		}
 
-		public bool ApplyTemplate() { ApplyTemplateCore(); return _templateRoot != null; }
 
 		/// <summary>Builds the template's tree under this control, with this control as its templated parent.</summary>
 		internal override void ApplyTemplateCore()
@@ -259,7 +235,6 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty BorderBrushProperty = Register<Media.Brush>("BorderBrush");
 		public static readonly DependencyProperty HorizontalContentAlignmentProperty = Register<HorizontalAlignment>("HorizontalContentAlignment");
 		public static readonly DependencyProperty VerticalContentAlignmentProperty = Register<VerticalAlignment>("VerticalContentAlignment");
-		public static readonly DependencyProperty CornerRadiusProperty = Register<CornerRadius>("CornerRadius");
 
 		public object Content { get => GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
 		public DataTemplate ContentTemplate { get => (DataTemplate)GetValue(ContentTemplateProperty); set => SetValue(ContentTemplateProperty, value); }
@@ -273,7 +248,6 @@ namespace Windows.UI.Xaml.Controls
 		public Media.Brush BorderBrush { get => (Media.Brush)GetValue(BorderBrushProperty); set => SetValue(BorderBrushProperty, value); }
 		public HorizontalAlignment HorizontalContentAlignment { get => (HorizontalAlignment)GetValue(HorizontalContentAlignmentProperty); set => SetValue(HorizontalContentAlignmentProperty, value); }
 		public VerticalAlignment VerticalContentAlignment { get => (VerticalAlignment)GetValue(VerticalContentAlignmentProperty); set => SetValue(VerticalContentAlignmentProperty, value); }
-		public CornerRadius CornerRadius { get => (CornerRadius)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
 
 		void OnContentChanged(object oldContent, object newContent)
 		{
@@ -297,10 +271,6 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty TextTrimmingProperty = Register<TextTrimming>("TextTrimming");
 		public static readonly DependencyProperty PaddingProperty = Register<Thickness>("Padding");
 		public static readonly DependencyProperty IsTextScaleFactorEnabledProperty = Register<bool>("IsTextScaleFactorEnabled", true);
-		public static readonly DependencyProperty MaxLinesProperty = Register<int>("MaxLines");
-		public static readonly DependencyProperty LineHeightProperty = Register<double>("LineHeight");
-		public static readonly DependencyProperty TextReadingOrderProperty = Register<TextReadingOrder>("TextReadingOrder");
-		public static readonly DependencyProperty CharacterSpacingProperty = Register<int>("CharacterSpacing");
 
 		public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
 		public Media.Brush Foreground { get => (Media.Brush)GetValue(ForegroundProperty); set => SetValue(ForegroundProperty, value); }
@@ -312,10 +282,6 @@ namespace Windows.UI.Xaml.Controls
 		public TextTrimming TextTrimming { get => (TextTrimming)GetValue(TextTrimmingProperty); set => SetValue(TextTrimmingProperty, value); }
 		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
 		public bool IsTextScaleFactorEnabled { get => (bool)GetValue(IsTextScaleFactorEnabledProperty); set => SetValue(IsTextScaleFactorEnabledProperty, value); }
-		public int MaxLines { get => (int)GetValue(MaxLinesProperty); set => SetValue(MaxLinesProperty, value); }
-		public double LineHeight { get => (double)GetValue(LineHeightProperty); set => SetValue(LineHeightProperty, value); }
-		public TextReadingOrder TextReadingOrder { get => (TextReadingOrder)GetValue(TextReadingOrderProperty); set => SetValue(TextReadingOrderProperty, value); }
-		public int CharacterSpacing { get => (int)GetValue(CharacterSpacingProperty); set => SetValue(CharacterSpacingProperty, value); }
 
 		/// <summary>Headless text is measured at 0.6 of the font size a character.</summary>
 		protected override Size MeasureOverride(Size availableSize) => new Size((Text ?? "").Length * FontSize * 0.6, FontSize * 1.33);
@@ -356,7 +322,6 @@ namespace Windows.UI.Xaml.Controls
 		public ScrollBarVisibility HorizontalScrollBarVisibility { get => (ScrollBarVisibility)GetValue(HorizontalScrollBarVisibilityProperty); set => SetValue(HorizontalScrollBarVisibilityProperty, value); }
 		public ScrollBarVisibility VerticalScrollBarVisibility { get => (ScrollBarVisibility)GetValue(VerticalScrollBarVisibilityProperty); set => SetValue(VerticalScrollBarVisibilityProperty, value); }
 		public ZoomMode ZoomMode { get => (ZoomMode)GetValue(ZoomModeProperty); set => SetValue(ZoomModeProperty, value); }
-		public void ChangeView(double? horizontalOffset, double? verticalOffset, float? zoomFactor) { }
 	}
 }
 
@@ -366,10 +331,8 @@ namespace Windows.UI.Xaml.Controls.Primitives
 	{
 		public static readonly DependencyProperty CommandProperty = DependencyProperty.Register("Command", typeof(ICommand), typeof(ButtonBase), new PropertyMetadata(null));
 		public static readonly DependencyProperty CommandParameterProperty = DependencyProperty.Register("CommandParameter", typeof(object), typeof(ButtonBase), new PropertyMetadata(null));
-		public static readonly DependencyProperty ClickModeProperty = DependencyProperty.Register("ClickMode", typeof(ClickMode), typeof(ButtonBase), new PropertyMetadata(ClickMode.Release));
 		public ICommand Command { get => (ICommand)GetValue(CommandProperty); set => SetValue(CommandProperty, value); }
 		public object CommandParameter { get => GetValue(CommandParameterProperty); set => SetValue(CommandParameterProperty, value); }
-		public ClickMode ClickMode { get => (ClickMode)GetValue(ClickModeProperty); set => SetValue(ClickModeProperty, value); }
 		public event RoutedEventHandler Click;
 
 		/// <summary>A click as the pointer or keyboard would give it: raises Click, then runs the Command.</summary>
@@ -385,9 +348,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 	public class ToggleButton : ButtonBase
 	{
 		public static readonly DependencyProperty IsCheckedProperty = DependencyProperty.Register("IsChecked", typeof(bool?), typeof(ToggleButton), new PropertyMetadata(false, (d, e) => ((ToggleButton)d).OnIsCheckedChanged((bool?)e.NewValue)));
-		public static readonly DependencyProperty IsThreeStateProperty = DependencyProperty.Register("IsThreeState", typeof(bool), typeof(ToggleButton), new PropertyMetadata(false));
 		public bool? IsChecked { get => (bool?)GetValue(IsCheckedProperty); set => SetValue(IsCheckedProperty, value); }
-		public bool IsThreeState { get => (bool)GetValue(IsThreeStateProperty); set => SetValue(IsThreeStateProperty, value); }
 		public event RoutedEventHandler Checked;
 		public event RoutedEventHandler Unchecked;
 		public event RoutedEventHandler Indeterminate;
@@ -419,10 +380,7 @@ namespace Windows.UI.Xaml.Controls
 {
 	public class Button : Primitives.ButtonBase { }
 
-	public class HyperlinkButton : Primitives.ButtonBase
-	{
-		public Uri NavigateUri { get; set; }
-	}
+	public class HyperlinkButton : Primitives.ButtonBase { }
 
 	public class RadioButton : Primitives.ToggleButton
 	{
@@ -563,18 +521,11 @@ namespace Windows.UI.Xaml.Automation
 		public static readonly DependencyProperty NameProperty = Attached<string>("Name", "");
 		public static readonly DependencyProperty AccessibilityViewProperty = Attached<Peers.AccessibilityView>("AccessibilityView");
 		public static readonly DependencyProperty HeadingLevelProperty = Attached<Peers.AutomationHeadingLevel>("HeadingLevel");
-		public static readonly DependencyProperty LiveSettingProperty = Attached<Peers.AutomationLiveSetting>("LiveSetting");
-		public static readonly DependencyProperty LocalizedControlTypeProperty = Attached<string>("LocalizedControlType", "");
-		public static readonly DependencyProperty HelpTextProperty = Attached<string>("HelpText", "");
 		public static void SetAutomationId(DependencyObject element, string value) => element.SetValue(AutomationIdProperty, value);
 		public static string GetAutomationId(DependencyObject element) => (string)element.GetValue(AutomationIdProperty);
 		public static void SetName(DependencyObject element, string value) => element.SetValue(NameProperty, value);
-		public static string GetName(DependencyObject element) => (string)element.GetValue(NameProperty);
 		public static void SetAccessibilityView(DependencyObject element, Peers.AccessibilityView value) => element.SetValue(AccessibilityViewProperty, value);
 		public static void SetHeadingLevel(DependencyObject element, Peers.AutomationHeadingLevel value) => element.SetValue(HeadingLevelProperty, value);
-		public static void SetLiveSetting(DependencyObject element, Peers.AutomationLiveSetting value) => element.SetValue(LiveSettingProperty, value);
-		public static void SetLocalizedControlType(DependencyObject element, string value) => element.SetValue(LocalizedControlTypeProperty, value);
-		public static void SetHelpText(DependencyObject element, string value) => element.SetValue(HelpTextProperty, value);
 	}
 }
 
@@ -582,7 +533,6 @@ namespace Windows.UI.Xaml.Automation.Peers
 {
 	public enum AccessibilityView { Raw, Control, Content }
 	public enum AutomationHeadingLevel { None, Level1, Level2, Level3, Level4, Level5, Level6, Level7, Level8, Level9 }
-	public enum AutomationLiveSetting { Off, Polite, Assertive }
 }
 
 namespace Windows.UI.Xaml.Controls

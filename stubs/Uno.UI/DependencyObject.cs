@@ -47,7 +47,6 @@ namespace Windows.UI.Xaml
 		internal object DefaultValue { get; }
 		internal bool Inherits { get; set; }
 
-		public PropertyMetadata GetMetadata(Type forType) => Metadata;
 
 		public static DependencyProperty Register(string name, Type propertyType, Type ownerType, PropertyMetadata typeMetadata)
 			=> new DependencyProperty(name, propertyType, ownerType, typeMetadata, false);
@@ -117,12 +116,6 @@ namespace Windows.UI.Xaml
 		sealed class NullValue { public static readonly NullValue Instance = new NullValue(); }
 
 		public void SetValue(DependencyProperty dp, object value) => SetLayerValue(dp, value, LocalLayer);
-
-		public void ClearValue(DependencyProperty dp)
-		{
-			if (Bindings.TryGetValue(dp, out var b)) { b.Detach(); Bindings.Remove(dp); }
-			SetLayerValue(dp, DependencyProperty.UnsetValue, LocalLayer);
-		}
 
 		public object ReadLocalValue(DependencyProperty dp)
 			=> _values.TryGetValue(dp, out var l) && l[LocalLayer] != null ? (l[LocalLayer] is NullValue ? null : l[LocalLayer]) : DependencyProperty.UnsetValue;
@@ -224,7 +217,6 @@ namespace Windows.UI.Xaml
 				if (target == typeof(bool)) return bool.Parse(s);
 				if (target == typeof(GridLength)) return GridLength.Parse(s);
 				if (target == typeof(Thickness)) return Thickness.Parse(s);
-				if (target == typeof(CornerRadius)) return new CornerRadius(double.Parse(s.Split(',')[0], global::System.Globalization.CultureInfo.InvariantCulture));
 				if (target == typeof(Media.Brush)) return new Media.SolidColorBrush(Colors.FromName(s));
 				if (target == typeof(Color)) return Colors.FromName(s);
 				if (target == typeof(Media.FontFamily)) return new Media.FontFamily(s);

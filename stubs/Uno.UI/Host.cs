@@ -55,11 +55,6 @@ namespace Windows.UI.Xaml
 		}
 	}
 
-	public sealed class WindowSizeChangedEventArgs : EventArgs
-	{
-		public Size Size { get; set; }
-	}
-
 	public sealed class Window
 	{
 		internal static readonly List<FrameworkElement> TriggerOwners = new List<FrameworkElement>();
@@ -67,7 +62,6 @@ namespace Windows.UI.Xaml
 
 		public static Window Current { get; internal set; }
 		public Rect Bounds { get; private set; } = new Rect(0, 0, 360, 640);
-		public event EventHandler<WindowSizeChangedEventArgs> SizeChanged;
 
 		public UIElement Content
 		{
@@ -84,7 +78,6 @@ namespace Windows.UI.Xaml
 			foreach (var owner in TriggerOwners.ToArray())
 				if (owner.GetValue(VisualStateManager.VisualStateGroupsProperty) is IList<VisualStateGroup> groups)
 					foreach (var g in groups) g.EvaluateTriggers(owner, this);
-			SizeChanged?.Invoke(this, new WindowSizeChangedEventArgs { Size = new Size(width, height) });
 			Layout();
 		}
 

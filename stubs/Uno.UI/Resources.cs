@@ -96,7 +96,7 @@ namespace Uno.UI
 		public static void Initialize() { }
 		public static void RegisterDefaultStyles() { }
 		public static void RegisterResourceDictionariesBySource() { }
-		public static Windows.UI.Xaml.Media.Brush SystemControlHighlightAltBaseHighBrush => new Windows.UI.Xaml.Media.SolidColorBrush(Windows.UI.Colors.Black);
+		public static Windows.UI.Xaml.Media.Brush SystemControlHighlightAltBaseHighBrush => new Windows.UI.Xaml.Media.SolidColorBrush(Windows.UI.ColorHelper.FromARGB(255, 0, 0, 0));
 		public static Windows.UI.Xaml.Media.Brush SystemControlDisabledBaseLowBrush => new Windows.UI.Xaml.Media.SolidColorBrush(Windows.UI.ColorHelper.FromARGB(0x33, 0, 0, 0));
 		public static Windows.UI.Xaml.Media.Brush SystemControlForegroundAccentBrush => new Windows.UI.Xaml.Media.SolidColorBrush(Accent);
 		public static Windows.UI.Xaml.Media.Brush SystemControlHighlightListLowBrush => new Windows.UI.Xaml.Media.SolidColorBrush(Windows.UI.ColorHelper.FromARGB(0x19, 0, 0, 0));
@@ -198,7 +198,6 @@ namespace Windows.ApplicationModel.Resources
 		}
 
 		public static ResourceLoader GetForCurrentView() => new ResourceLoader();
-		public static ResourceLoader GetForViewIndependentUse() => new ResourceLoader();
 		public string GetString(string resource) => Strings.FirstOrDefault(s => s.key == resource.Replace('/', '.')).text ?? "";
 	}
 }

@@ -108,7 +108,6 @@ namespace Windows.UI.Xaml
 		public Type TargetType { get; set; }
 		public Style BasedOn { get; set; }
 		public SetterBaseCollection Setters { get; } = new SetterBaseCollection();
-		public void Seal() { }
 
 		IEnumerable<SetterBase> AllSetters() => (BasedOn?.AllSetters() ?? Enumerable.Empty<SetterBase>()).Concat(Setters);
 
@@ -207,29 +206,18 @@ namespace Windows.UI.Xaml
 		public Media.Animation.Storyboard Storyboard { get; set; }
 	}
 
-	public sealed class VisualStateChangedEventArgs : EventArgs
-	{
-		public VisualState OldState { get; set; }
-		public VisualState NewState { get; set; }
-	}
-
-	public delegate void VisualStateChangedEventHandler(object sender, VisualStateChangedEventArgs e);
-
 	public sealed class VisualStateGroup : DependencyObject
 	{
 		public string Name { get; set; }
 		public IList<VisualState> States { get; } = new List<VisualState>();
 		public IList<VisualTransition> Transitions { get; } = new List<VisualTransition>();
 		public VisualState CurrentState { get; private set; }
-		public event VisualStateChangedEventHandler CurrentStateChanged;
-		public event VisualStateChangedEventHandler CurrentStateChanging;
 
 		/// <summary>Leaves the current state (its setters undone) and enters <paramref name="state"/>; a null state leaves only.</summary>
 		internal void GoTo(FrameworkElement owner, VisualState state)
 		{
 			if (state == CurrentState) return;
 			var old = CurrentState;
-			CurrentStateChanging?.Invoke(this, new VisualStateChangedEventArgs { OldState = old, NewState = state });
 			if (old != null) foreach (var s in old.Setters) s.Undo(owner, DependencyObject.AnimatedLayer);
 			CurrentState = state;
 			if (state != null)
@@ -238,7 +226,6 @@ namespace Windows.UI.Xaml
 				foreach (var s in state.Setters) s.ApplyTo(owner, DependencyObject.AnimatedLayer);
 				state.Storyboard?.Begin();
 			}
-			CurrentStateChanged?.Invoke(this, new VisualStateChangedEventArgs { OldState = old, NewState = state });
 		}
 
 		/// <summary>Picks the state whose triggers are active with the largest window minimum.</summary>
@@ -256,12 +243,6 @@ namespace Windows.UI.Xaml
 	public class VisualStateManager : DependencyObject
 	{
 		public static readonly DependencyProperty VisualStateGroupsProperty = DependencyProperty.RegisterAttached("VisualStateGroups", typeof(IList<VisualStateGroup>), typeof(VisualStateManager), new PropertyMetadata(null));
-
-		public static IList<VisualStateGroup> GetVisualStateGroups(FrameworkElement obj)
-		{
-			if (!(obj.GetValue(VisualStateGroupsProperty) is IList<VisualStateGroup> groups)) obj.SetValue(VisualStateGroupsProperty, groups = new List<VisualStateGroup>());
-			return groups;
-		}
 
 		public static void SetVisualStateGroups(FrameworkElement obj, IList<VisualStateGroup> value) => obj.SetValue(VisualStateGroupsProperty, new List<VisualStateGroup>(value));
 
@@ -307,57 +288,18 @@ namespace Windows.UI.Xaml.Media.Animation
 	public class Timeline : DependencyObject
 	{
 		public Duration Duration { get; set; }
-		public bool AutoReverse { get; set; }
-		public TimeSpan? BeginTime { get; set; }
 	}
 
 	public class TimelineCollection : List<Timeline> { }
 
-	/// <summary>Headless: an animation takes its end value at once, and the storyboard completes when begun.</summary>
+	/// <summary>Headless: nothing is drawn, so the storyboard's theme animations have nothing to move; it completes when begun.</summary>
 	public sealed class Storyboard : Timeline
 	{
-		static readonly Dictionary<Timeline, (object target, string name, string property)> _targets = new Dictionary<Timeline, (object, string, string)>();
 		public TimelineCollection Children { get; } = new TimelineCollection();
 		public event EventHandler<object> Completed;
-
-		public static void SetTarget(Timeline timeline, object target) => _targets[timeline] = (target, Get(timeline).name, Get(timeline).property);
-		public static void SetTargetName(Timeline timeline, string name) => _targets[timeline] = (Get(timeline).target, name, Get(timeline).property);
-		public static void SetTargetProperty(Timeline timeline, string path) => _targets[timeline] = (Get(timeline).target, Get(timeline).name, path);
-		public static string GetTargetName(Timeline timeline) => Get(timeline).name;
-		static (object target, string name, string property) Get(Timeline t) => _targets.TryGetValue(t, out var v) ? v : (null, null, null);
-
-		public void Begin()
-		{
-			foreach (var child in Children)
-			{
-				var (target, _, property) = Get(child);
-				var value = (child as DoubleAnimation)?.To ?? (object)(child as ObjectAnimationUsingKeyFrames)?.KeyFrames.LastOrDefault()?.Value;
-				if (target is Data.ElementNameSubject s) target = s.ElementInstance;
-				if (value != null && property != null && target is DependencyObject d)
-					new Setter(new TargetPropertyPath(d, new PropertyPath(property)), value).ApplyTo(d, DependencyObject.AnimatedLayer);
-			}
-			Completed?.Invoke(this, null);
-		}
-
-		public void Stop() { }
-	}
-
-	public class DoubleAnimation : Timeline
-	{
-		public double? To { get; set; }
-		public double? From { get; set; }
-	}
-
-	public class ObjectKeyFrame : DependencyObject
-	{
-		public object Value { get; set; }
-	}
-
-	public class DiscreteObjectKeyFrame : ObjectKeyFrame { }
-
-	public class ObjectAnimationUsingKeyFrames : Timeline
-	{
-		public IList<ObjectKeyFrame> KeyFrames { get; } = new List<ObjectKeyFrame>();
+		public static void SetTarget(Timeline timeline, object target) { }
+		public static void SetTargetName(Timeline timeline, string name) { }
+		public void Begin() => Completed?.Invoke(this, null);
 	}
 
 	public class PointerUpThemeAnimation : Timeline

@@ -37,20 +37,12 @@ namespace Windows.UI.Xaml
 	}
 
 	public delegate void RoutedEventHandler(object sender, RoutedEventArgs e);
-	public delegate void SizeChangedEventHandler(object sender, SizeChangedEventArgs e);
-
-	public sealed class SizeChangedEventArgs : RoutedEventArgs
-	{
-		public Size NewSize { get; set; }
-		public Size PreviousSize { get; set; }
-	}
 
 	public class NameScope
 	{
 		readonly Dictionary<string, object> _names = new Dictionary<string, object>();
 		static readonly DependencyProperty NameScopeProperty = DependencyProperty.RegisterAttached("NameScope", typeof(NameScope), typeof(NameScope), new PropertyMetadata(null));
 		public void RegisterName(string name, object scopedElement) => _names[name] = scopedElement;
-		public void UnregisterName(string name) => _names.Remove(name);
 		public object FindName(string name) => _names.TryGetValue(name, out var v) ? v : null;
 		public static void SetNameScope(DependencyObject element, NameScope scope) => element.SetValue(NameScopeProperty, scope);
 		public static NameScope GetNameScope(DependencyObject element) => (NameScope)element.GetValue(NameScopeProperty);
@@ -116,9 +108,6 @@ namespace Windows.UI.Xaml
 		public void Arrange(Rect finalRect) { LayoutSlot = finalRect; RenderSize = ArrangeCore(new Size(finalRect.Width, finalRect.Height)); }
 		internal virtual Size MeasureCore(Size availableSize) => new Size(0, 0);
 		internal virtual Size ArrangeCore(Size finalSize) => finalSize;
-		public void InvalidateMeasure() { }
-		public void InvalidateArrange() { }
-		public void UpdateLayout() { }
 	}
 
 	public class FrameworkElement : UIElement
@@ -134,7 +123,6 @@ namespace Windows.UI.Xaml
 		public static readonly DependencyProperty HeightProperty = Register<double>("Height", double.NaN);
 		public static readonly DependencyProperty MinWidthProperty = Register<double>("MinWidth", 0d);
 		public static readonly DependencyProperty MinHeightProperty = Register<double>("MinHeight", 0d);
-		public static readonly DependencyProperty MaxWidthProperty = Register<double>("MaxWidth", double.PositiveInfinity);
 		public static readonly DependencyProperty MaxHeightProperty = Register<double>("MaxHeight", double.PositiveInfinity);
 		public static readonly DependencyProperty MarginProperty = Register<Thickness>("Margin");
 		public static readonly DependencyProperty HorizontalAlignmentProperty = Register<HorizontalAlignment>("HorizontalAlignment", HorizontalAlignment.Stretch);
@@ -142,7 +130,6 @@ namespace Windows.UI.Xaml
 		public static readonly DependencyProperty FlowDirectionProperty = Register<FlowDirection>("FlowDirection");
 		public static readonly DependencyProperty BackgroundProperty = Register<Media.Brush>("Background");
 		public static readonly DependencyProperty IsEnabledProperty = Register<bool>("IsEnabled", true, (d, e) => ((FrameworkElement)d).IsEnabledChanged?.Invoke(d, e));
-		public static readonly DependencyProperty RequestedThemeProperty = Register<ElementTheme>("RequestedTheme");
 
 		static FrameworkElement() { DataContextProperty.Inherits = true; }
 
@@ -156,7 +143,6 @@ namespace Windows.UI.Xaml
 		public double Height { get => (double)GetValue(HeightProperty); set => SetValue(HeightProperty, value); }
 		public double MinWidth { get => (double)GetValue(MinWidthProperty); set => SetValue(MinWidthProperty, value); }
 		public double MinHeight { get => (double)GetValue(MinHeightProperty); set => SetValue(MinHeightProperty, value); }
-		public double MaxWidth { get => (double)GetValue(MaxWidthProperty); set => SetValue(MaxWidthProperty, value); }
 		public double MaxHeight { get => (double)GetValue(MaxHeightProperty); set => SetValue(MaxHeightProperty, value); }
 		public Thickness Margin { get => (Thickness)GetValue(MarginProperty); set => SetValue(MarginProperty, value); }
 		public HorizontalAlignment HorizontalAlignment { get => (HorizontalAlignment)GetValue(HorizontalAlignmentProperty); set => SetValue(HorizontalAlignmentProperty, value); }
@@ -164,7 +150,6 @@ namespace Windows.UI.Xaml
 		public FlowDirection FlowDirection { get => (FlowDirection)GetValue(FlowDirectionProperty); set => SetValue(FlowDirectionProperty, value); }
 		public Media.Brush Background { get => (Media.Brush)GetValue(BackgroundProperty); set => SetValue(BackgroundProperty, value); }
 		public bool IsEnabled { get => (bool)GetValue(IsEnabledProperty); set => SetValue(IsEnabledProperty, value); }
-		public ElementTheme RequestedTheme { get => (ElementTheme)GetValue(RequestedThemeProperty); set => SetValue(RequestedThemeProperty, value); }
 		public ResourceDictionary Resources { get; set; }
 		public bool IsParsing { get; set; }
 		public DependencyObject Parent => VisualParent;
@@ -174,9 +159,7 @@ namespace Windows.UI.Xaml
 
 		public event Windows.Foundation.TypedEventHandler<DependencyObject, object> Loading;
 		public event RoutedEventHandler Loaded;
-		public event RoutedEventHandler Unloaded;
 		public event DependencyPropertyChangedEventHandler IsEnabledChanged;
-		public event SizeChangedEventHandler SizeChanged;
 		public event Windows.Foundation.TypedEventHandler<FrameworkElement, DataContextChangedEventArgs> DataContextChanged;
 
 		public void CreationComplete() => IsParsing = false;
@@ -261,9 +244,7 @@ namespace Windows.UI.Xaml
 		{
 			var m = Margin;
 			var size = new Size(Math.Max(0, finalSize.Width - m.Left - m.Right), Math.Max(0, finalSize.Height - m.Top - m.Bottom));
-			var arranged = ArrangeOverride(size);
-			SizeChanged?.Invoke(this, new SizeChangedEventArgs { NewSize = arranged });
-			return arranged;
+			return ArrangeOverride(size);
 		}
 
 		protected virtual Size MeasureOverride(Size availableSize)
@@ -285,12 +266,10 @@ namespace Windows.UI.Xaml
 		}
 	}
 
-	public enum ElementTheme { Default, Light, Dark }
 
 	public sealed class DataContextChangedEventArgs : EventArgs
 	{
 		internal DataContextChangedEventArgs(object newValue) { NewValue = newValue; }
 		public object NewValue { get; }
-		public bool Handled { get; set; }
 	}
 }

@@ -13,17 +13,9 @@ namespace Windows.Foundation
 		public override string ToString() => $"{Width}x{Height}";
 	}
 
-	public struct Point
-	{
-		public Point(double x, double y) { X = x; Y = y; }
-		public double X { get; set; }
-		public double Y { get; set; }
-	}
-
 	public struct Rect
 	{
 		public Rect(double x, double y, double width, double height) { X = x; Y = y; Width = width; Height = height; }
-		public Rect(Point point, Size size) : this(point.X, point.Y, size.Width, size.Height) { }
 		public double X { get; set; }
 		public double Y { get; set; }
 		public double Width { get; set; }
@@ -44,14 +36,12 @@ namespace Windows.UI
 	public static class ColorHelper
 	{
 		public static Color FromARGB(byte a, byte r, byte g, byte b) => new Color { A = a, R = r, G = g, B = b };
-		public static Color FromArgb(byte a, byte r, byte g, byte b) => FromARGB(a, r, g, b);
 	}
 
 	public static class Colors
 	{
 		public static Color Transparent => ColorHelper.FromARGB(0, 255, 255, 255);
 		public static Color White => ColorHelper.FromARGB(255, 255, 255, 255);
-		public static Color Black => ColorHelper.FromARGB(255, 0, 0, 0);
 		public static Color Red => ColorHelper.FromARGB(255, 255, 0, 0);
 
 		internal static Color FromName(string s)
@@ -81,7 +71,6 @@ namespace Windows.UI.Text
 		public static FontWeight Normal => new FontWeight { Weight = 400 };
 		public static FontWeight SemiBold => new FontWeight { Weight = 600 };
 		public static FontWeight Bold => new FontWeight { Weight = 700 };
-		public static FontWeight SemiLight => new FontWeight { Weight = 350 };
 		internal static FontWeight FromName(string s) => (FontWeight)(typeof(FontWeights).GetProperty(s)?.GetValue(null) ?? Normal);
 	}
 }
@@ -96,8 +85,6 @@ namespace Windows.UI.Xaml
 	public enum TextAlignment { Center, Left, Start = Left, Right, End = Right, Justify, DetectFromContent }
 	public enum TextTrimming { None, CharacterEllipsis, WordEllipsis, Clip }
 	public enum FlowDirection { LeftToRight, RightToLeft }
-	public enum TextReadingOrder { Default, UseFlowDirection, DetectFromContent }
-	public enum ElementSoundMode { Default, FocusOnly, Off }
 
 	public struct GridLength
 	{
@@ -131,12 +118,6 @@ namespace Windows.UI.Xaml
 			var p = Array.ConvertAll(s.Split(new[] { ',', ' ' }, StringSplitOptions.RemoveEmptyEntries), x => double.Parse(x, CultureInfo.InvariantCulture));
 			return p.Length == 1 ? new Thickness(p[0]) : p.Length == 2 ? new Thickness(p[0], p[1], p[0], p[1]) : new Thickness(p[0], p[1], p[2], p[3]);
 		}
-	}
-
-	public struct CornerRadius
-	{
-		public CornerRadius(double uniform) { TopLeft = TopRight = BottomRight = BottomLeft = uniform; }
-		public double TopLeft, TopRight, BottomRight, BottomLeft;
 	}
 
 	public struct Duration
@@ -179,5 +160,4 @@ namespace Windows.UI.Xaml.Media
 		public double Y { get => (double)GetValue(YProperty); set => SetValue(YProperty, value); }
 	}
 
-	public class Geometry : DependencyObject { }
 }
