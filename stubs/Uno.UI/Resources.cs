@@ -72,9 +72,6 @@ namespace Uno.UI
 			else if (owner is FrameworkElement element)
 				element.Loading += (sender, args) => { if (element.FindResource(resourceKey) is object found) element.SetValue(property, found); };
 		}
-
-		public static void ApplyResource(DependencyObject owner, DependencyProperty property, object resourceKey, bool isThemeResourceExtension, object parseContext, bool isHotReloadSupported = false)
-			=> ApplyResource(owner, property, resourceKey, isThemeResourceExtension, parseContext);
 	}
 
 	public sealed class ResourceResolverSingleton
@@ -85,8 +82,6 @@ namespace Uno.UI
 		public T ResolveResourceStatic<T>(object key, object context = null) => ResourceResolver.ResolveResourceStatic<T>(key, context);
 		public void ApplyResource(DependencyObject owner, DependencyProperty property, object resourceKey, bool isThemeResourceExtension, object context = null)
 			=> ResourceResolver.ApplyResource(owner, property, resourceKey, isThemeResourceExtension, context);
-		public void ApplyResource(DependencyObject owner, DependencyProperty property, object resourceKey, bool isThemeResourceExtension, object parseContext, bool isHotReloadSupported = false)
-			=> ResourceResolver.ApplyResource(owner, property, resourceKey, isThemeResourceExtension, parseContext);
 	}
 
 	/// <summary>The framework's own theme resources that the app's styles name.</summary>

@@ -47,6 +47,7 @@ namespace Calculator.Tests
         [InlineData("2 + 3 * 4 =", "14")]                        // × before +
         [InlineData("2 * 3 +", "6")]                             // a lower operator shows the running result
         [InlineData("6 + * 2 =", "12")]                          // a second operator replaces the first
+        [InlineData("8 - 2 * - 1 =", "5")]                       // a lower one reduces what lies below
         [InlineData("1.5.2", "1.52")]                            // one decimal point
         [InlineData("12345678901234567", "1234567890123456")]    // 16 digits at most
         [InlineData("123 Backspace", "12")]
@@ -98,6 +99,8 @@ namespace Calculator.Tests
         [InlineData("2 Exp Backspace", "2")]                     // backspace drops an empty exponent
         [InlineData("1.5 Dms", "1.3")]
         [InlineData("1.3 Degrees", "1.5")]
+        [InlineData("2.3 Dms", "2.18")]                          // 17.999… minutes are 18
+        [InlineData("1.45 Degrees", "1.75")]
         public void Scientific(string keys, string display) => Assert.Equal(display, Keys.Press(keys).DisplayValue);
 
         [Theory]

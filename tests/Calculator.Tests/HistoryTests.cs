@@ -28,6 +28,9 @@ namespace Calculator.Tests
             vm.HistoryVM.ShowItem(vm.HistoryVM.Items[0]);
             Assert.Equal("3", vm.DisplayValue);
             Assert.Equal("4", Keys.Press("+ 1 =", vm).DisplayValue);
+            vm.IsProgrammer = true;
+            vm.HistoryVM.ShowItem(vm.HistoryVM.Items[1]); // a standard item in programmer mode
+            Assert.Equal("12", vm.DisplayValue);
         }
 
         [Fact]

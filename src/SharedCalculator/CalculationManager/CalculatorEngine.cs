@@ -113,7 +113,7 @@ namespace CalculationManager
         public override void Recall(object value)
         {
             Clear();
-            _value = (T)value;
+            _value = value is T t ? t : T.CreateSaturating(Convert.ToDouble(value)); // an item of the other mode
         }
 
         protected T Commit()
@@ -225,7 +225,11 @@ namespace CalculationManager
         {
             if (_afterOperator)
             {
-                _stack[^1] = _stack[^1] with { Op = op };
+                // The new operator may be lower: reduce what lies below its left operand first (8 - 2 × → 8 - 2 -).
+                var top = _stack[^1];
+                _stack.RemoveAt(_stack.Count - 1);
+                _value = Reduce(top.Value, Precedence(op));
+                _stack.Add(top with { Value = _value, Op = op });
                 _tokens[^1] = Name(op);
                 return;
             }

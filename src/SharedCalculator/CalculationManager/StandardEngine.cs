@@ -113,14 +113,16 @@ namespace CalculationManager
         /// <summary>Decimal degrees to d.mmss (1.5 → 1.3, one degree thirty minutes).</summary>
         private static double Dms(double x)
         {
-            double a = Math.Abs(x), d = Math.Floor(a), minutes = (a - d) * 60, m = Math.Floor(minutes);
+            // Minutes within binary rounding of a whole one (2.3 gives 17.999…) are that whole one.
+            double a = Math.Abs(x), d = Math.Floor(a), minutes = (a - d) * 60, m = Math.Floor(minutes + 1e-12 * a);
             return Math.Sign(x) * (d + m / 100 + (minutes - m) * 60 / 10000);
         }
 
         /// <summary>d.mmss to decimal degrees (1.3 → 1.5).</summary>
         private static double Degrees(double x)
         {
-            double a = Math.Abs(x), d = Math.Floor(a), minutes = (a - d) * 100, m = Math.Floor(minutes);
+            // Minutes within binary rounding of a whole one (1.45 gives 44.999…) are that whole one.
+            double a = Math.Abs(x), d = Math.Floor(a), minutes = (a - d) * 100, m = Math.Floor(minutes + 1e-12 * a);
             return Math.Sign(x) * (d + m / 60 + (minutes - m) * 100 / 3600);
         }
     }

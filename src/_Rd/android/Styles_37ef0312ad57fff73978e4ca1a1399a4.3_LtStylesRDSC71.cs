@@ -49,7 +49,7 @@ namespace Calculator.Droid.__Resources {
                                     Path = (global::Windows.UI.Xaml.PropertyPath) "Foreground",
                                     RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
                                 });
-                        Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c149, global::Windows.UI.Xaml.Controls.ContentPresenter.BorderBrushProperty, "AppControlForegroundTransparentRevealBorderBrush", isThemeResourceExtension: true, parseContext: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_);
+                        Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c149, global::Windows.UI.Xaml.Controls.ContentPresenter.BorderBrushProperty, "AppControlForegroundTransparentRevealBorderBrush", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_);
                         c149.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.BorderThicknessProperty, new global::Windows.UI.Xaml.Data.Binding() {
                                     Path = (global::Windows.UI.Xaml.PropertyPath) "BorderThickness",
                                     RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
