@@ -12,7 +12,7 @@ namespace Calculator.Droid {
         }
         
         internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent) {
-            Uno.UI.DataBinding.BindableType type = ((Uno.UI.DataBinding.BindableType)(parent))
+            Uno.UI.DataBinding.BindableType type = parent
                         ?? (new Uno.UI.DataBinding.BindableType(10, typeof(global::Microsoft.UI.Xaml.Controls.RatingItemFontInfo)));
             MetadataBuilder_061.Build(type);
             if ((parent == null)) {
@@ -40,7 +40,7 @@ namespace Calculator.Droid {
         }
         
         internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent) {
-            Uno.UI.DataBinding.BindableType type = ((Uno.UI.DataBinding.BindableType)(parent))
+            Uno.UI.DataBinding.BindableType type = parent
                         ?? (new Uno.UI.DataBinding.BindableType(10, typeof(global::Microsoft.UI.Xaml.Controls.RatingItemImageInfo)));
             MetadataBuilder_061.Build(type);
             if ((parent == null)) {
@@ -68,7 +68,7 @@ namespace Calculator.Droid {
         }
         
         internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent) {
-            Uno.UI.DataBinding.BindableType type = ((Uno.UI.DataBinding.BindableType)(parent))
+            Uno.UI.DataBinding.BindableType type = parent
                         ?? (new Uno.UI.DataBinding.BindableType(4, typeof(global::Microsoft.UI.Xaml.Controls.Layout)));
             if ((parent == null)) {
                 type.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
@@ -101,7 +101,7 @@ namespace Calculator.Droid {
         }
         
         internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent) {
-            Uno.UI.DataBinding.BindableType type = ((Uno.UI.DataBinding.BindableType)(parent))
+            Uno.UI.DataBinding.BindableType type = parent
                         ?? (new Uno.UI.DataBinding.BindableType(4, typeof(global::Microsoft.UI.Xaml.Controls.VirtualizingLayout)));
             MetadataBuilder_065.Build(type);
             if ((parent == null)) {
@@ -123,7 +123,7 @@ namespace Calculator.Droid {
         }
         
         internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent) {
-            Uno.UI.DataBinding.BindableType type = ((Uno.UI.DataBinding.BindableType)(parent))
+            Uno.UI.DataBinding.BindableType type = parent
                         ?? (new Uno.UI.DataBinding.BindableType(8, typeof(global::Microsoft.UI.Xaml.Controls.FlowLayout)));
             MetadataBuilder_064.Build(type);
             if ((parent == null)) {
@@ -149,7 +149,7 @@ namespace Calculator.Droid {
         }
         
         internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent) {
-            Uno.UI.DataBinding.BindableType type = ((Uno.UI.DataBinding.BindableType)(parent))
+            Uno.UI.DataBinding.BindableType type = parent
                         ?? (new Uno.UI.DataBinding.BindableType(329, typeof(global::Microsoft.UI.Xaml.Controls.ItemsRepeater)));
             MetadataBuilder_023.Build(type);
             if ((parent == null)) {
@@ -182,7 +182,7 @@ namespace Calculator.Droid {
         }
         
         internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent) {
-            Uno.UI.DataBinding.BindableType type = ((Uno.UI.DataBinding.BindableType)(parent))
+            Uno.UI.DataBinding.BindableType type = parent
                         ?? (new Uno.UI.DataBinding.BindableType(324, typeof(global::Microsoft.UI.Xaml.Controls.ItemsRepeaterScrollHost)));
             MetadataBuilder_023.Build(type);
             if ((parent == null)) {
@@ -218,7 +218,7 @@ namespace Calculator.Droid {
         }
         
         internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent) {
-            Uno.UI.DataBinding.BindableType type = ((Uno.UI.DataBinding.BindableType)(parent))
+            Uno.UI.DataBinding.BindableType type = parent
                         ?? (new Uno.UI.DataBinding.BindableType(4, typeof(global::Microsoft.UI.Xaml.Controls.NonVirtualizingLayout)));
             MetadataBuilder_065.Build(type);
             if ((parent == null)) {
@@ -240,7 +240,7 @@ namespace Calculator.Droid {
         }
         
         internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent) {
-            Uno.UI.DataBinding.BindableType type = ((Uno.UI.DataBinding.BindableType)(parent))
+            Uno.UI.DataBinding.BindableType type = parent
                         ?? (new Uno.UI.DataBinding.BindableType(7, typeof(global::Microsoft.UI.Xaml.Controls.StackLayout)));
             MetadataBuilder_064.Build(type);
             if ((parent == null)) {
@@ -265,7 +265,7 @@ namespace Calculator.Droid {
         }
         
         internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent) {
-            Uno.UI.DataBinding.BindableType type = ((Uno.UI.DataBinding.BindableType)(parent))
+            Uno.UI.DataBinding.BindableType type = parent
                         ?? (new Uno.UI.DataBinding.BindableType(12, typeof(global::Microsoft.UI.Xaml.Controls.UniformGridLayout)));
             MetadataBuilder_064.Build(type);
             if ((parent == null)) {
@@ -295,7 +295,7 @@ namespace Calculator.Droid {
         }
         
         internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent) {
-            Uno.UI.DataBinding.BindableType type = ((Uno.UI.DataBinding.BindableType)(parent))
+            Uno.UI.DataBinding.BindableType type = parent
                         ?? (new Uno.UI.DataBinding.BindableType(360, typeof(global::Microsoft.UI.Xaml.Controls.SplitButton)));
             MetadataBuilder_030.Build(type);
             if ((parent == null)) {
@@ -320,7 +320,7 @@ namespace Calculator.Droid {
         }
         
         internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent) {
-            Uno.UI.DataBinding.BindableType type = ((Uno.UI.DataBinding.BindableType)(parent))
+            Uno.UI.DataBinding.BindableType type = parent
                         ?? (new Uno.UI.DataBinding.BindableType(361, typeof(global::Microsoft.UI.Xaml.Controls.ToggleSplitButton)));
             MetadataBuilder_071.Build(type);
             if ((parent == null)) {
@@ -343,7 +343,7 @@ namespace Calculator.Droid {
         }
         
         internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent) {
-            Uno.UI.DataBinding.BindableType type = ((Uno.UI.DataBinding.BindableType)(parent))
+            Uno.UI.DataBinding.BindableType type = parent
                         ?? (new Uno.UI.DataBinding.BindableType(370, typeof(global::Microsoft.UI.Xaml.Controls.TabView)));
             MetadataBuilder_022.Build(type);
             if ((parent == null)) {
@@ -383,7 +383,7 @@ namespace Calculator.Droid {
         }
         
         internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent) {
-            Uno.UI.DataBinding.BindableType type = ((Uno.UI.DataBinding.BindableType)(parent))
+            Uno.UI.DataBinding.BindableType type = parent
                         ?? (new Uno.UI.DataBinding.BindableType(358, typeof(global::Windows.UI.Xaml.Controls.Primitives.SelectorItem)));
             MetadataBuilder_030.Build(type);
             if ((parent == null)) {
@@ -406,7 +406,7 @@ namespace Calculator.Droid {
         }
         
         internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent) {
-            Uno.UI.DataBinding.BindableType type = ((Uno.UI.DataBinding.BindableType)(parent))
+            Uno.UI.DataBinding.BindableType type = parent
                         ?? (new Uno.UI.DataBinding.BindableType(359, typeof(global::Windows.UI.Xaml.Controls.ListViewItem)));
             MetadataBuilder_076.Build(type);
             if ((parent == null)) {
@@ -433,7 +433,7 @@ namespace Calculator.Droid {
         }
         
         internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent) {
-            Uno.UI.DataBinding.BindableType type = ((Uno.UI.DataBinding.BindableType)(parent))
+            Uno.UI.DataBinding.BindableType type = parent
                         ?? (new Uno.UI.DataBinding.BindableType(364, typeof(global::Microsoft.UI.Xaml.Controls.TabViewItem)));
             MetadataBuilder_075.Build(type);
             if ((parent == null)) {
@@ -460,7 +460,7 @@ namespace Calculator.Droid {
         }
         
         internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent) {
-            Uno.UI.DataBinding.BindableType type = ((Uno.UI.DataBinding.BindableType)(parent))
+            Uno.UI.DataBinding.BindableType type = parent
                         ?? (new Uno.UI.DataBinding.BindableType(5, typeof(global::Microsoft.UI.Xaml.Controls.TabViewItemTemplateSettings)));
             if ((parent == null)) {
                 type.AddActivator(new Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
@@ -494,7 +494,7 @@ namespace Calculator.Droid {
         }
         
         internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent) {
-            Uno.UI.DataBinding.BindableType type = ((Uno.UI.DataBinding.BindableType)(parent))
+            Uno.UI.DataBinding.BindableType type = parent
                         ?? (new Uno.UI.DataBinding.BindableType(366, typeof(global::Microsoft.UI.Xaml.Controls.TreeView)));
             MetadataBuilder_022.Build(type);
             if ((parent == null)) {

@@ -33,6 +33,6 @@ namespace Calculator.Droid
 		private static object CreateInstance() =>
 			new global::Windows.UI.Xaml.Controls.ListPickerFlyout();
 		private static object GetSelectedItems(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
-			(global::System.Collections.Generic.IList<object>)((global::Windows.UI.Xaml.Controls.ListPickerFlyout)instance).SelectedItems;
+			((global::Windows.UI.Xaml.Controls.ListPickerFlyout)instance).SelectedItems;
 	}
 }
