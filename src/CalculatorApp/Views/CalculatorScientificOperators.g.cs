@@ -1,4 +1,40 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.WindowsRuntime;
+using CalculatorApp;
+using CalculatorApp.Common;
+using CalculatorApp.ViewModel;
+using Microsoft.Extensions.Logging;
+using Uno;
+using Uno.Disposables;
 using Uno.Extensions;
+using Uno.Foundation;
+using Uno.UI;
+using Uno.UI.Data;
+using Uno.UI.DataBinding;
+using Uno.UI.Xaml;
+using Windows.ApplicationModel.DataTransfer;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.System;
+using Windows.UI;
+using Windows.UI.Core;
+using Windows.UI.Text;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Media.Animation;
+using Windows.UI.Xaml.Media.Imaging;
+using Windows.UI.Xaml.Navigation;
+#pragma warning disable 108 // new keyword hiding
+#pragma warning disable 114 // new keyword hiding
+#pragma warning disable 612, 618
+#pragma warning disable 414, 169
+#pragma warning disable 0108
+#nullable restore
 
 namespace CalculatorApp
 {
@@ -730,6 +766,652 @@ namespace CalculatorApp
 			internal CalculatorScientificOperators crt;
 			internal global::Calculator.Droid.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler9 csa, csc, csq;
 			internal global::System.Action<global::Windows.UI.Xaml.Data.Binding> cru, crv, crw;
+
+			internal void cuq(global::CalculatorApp.Controls.CalculatorButton c69) {
+				nameScope.RegisterName("dmsButton", c69);
+				crt.dmsButton = c69;
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c69, "dmsButton");
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)c69, 3);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c69, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "OperatorButtonStyle", isThemeResourceExtension: false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c69, "dmsButton");
+				nameScope.RegisterName("", c69);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c69,global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("dmsButton/[using:Windows/UI/Xaml/Automation]AutomationProperties/Name"));
+				crt._component_24 = c69;
+				c69.CreationComplete();
+			}
+			internal void cur(global::CalculatorApp.Controls.CalculatorButton c70) {
+				nameScope.RegisterName("degreesButton", c70);
+				crt.degreesButton = c70;
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c70, "degreesButton");
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)c70, 4);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c70, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "OperatorButtonStyle", isThemeResourceExtension: false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c70, "degreesButton");
+				nameScope.RegisterName("", c70);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c70,global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("degreesButton/[using:Windows/UI/Xaml/Automation]AutomationProperties/Name"));
+				crt._component_25 = c70;
+				c70.CreationComplete();
+			}
+			internal void cus(global::Windows.UI.Xaml.Controls.Grid c71) {
+				nameScope.RegisterName("InvRow2", c71);
+				crt.InvRow2 = c71;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Android.Views.View)c71, 1);
+				c71.CreationComplete();
+			}
+			internal void cut(global::Windows.UI.Xaml.Controls.Grid c72) {
+				nameScope.RegisterName("ScientificFunctions", c72);
+				crt.ScientificFunctions = c72;
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c72, "ScientificFunctions");
+				global::Windows.UI.Xaml.Controls.Grid.SetRowSpan((global::Android.Views.View)c72, 4);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)c72, 5);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumnSpan((global::Android.Views.View)c72, 5);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetHeadingLevel(c72, global::Windows.UI.Xaml.Automation.Peers.AutomationHeadingLevel.Level1);
+				c72.CreationComplete();
+			}
+			internal void cuu(global::Windows.UI.Xaml.Controls.Primitives.ToggleButton c73) {
+				var handlers = new global::CalculatorApp.CalculatorScientificOperators.im();
+				nameScope.RegisterName("shiftButton", c73);
+				crt.shiftButton = c73;
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c73, "shiftButton");
+				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Android.Views.View)c73, 4);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)c73, 5);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c73, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionToggleButtonStyle", isThemeResourceExtension: false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c73, global::Windows.UI.Xaml.Controls.Control.FontFamilyProperty, "CalculatorFontFamily", isThemeResourceExtension: false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c73, "shiftButton");
+				nameScope.RegisterName("", c73);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c73,global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("shiftButton/[using:Windows/UI/Xaml/Automation]AutomationProperties/Name"));
+				handlers.Checked_shiftButton_Check_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)crt).WeakReference;
+				c73.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.cwm);
+				((global::Uno.UI.Controls.BindableView)c73).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, new global::Windows.UI.Xaml.Data.Binding{Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay}.Apply(cru ?? (cru = (global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, crt, ___ctx => ___ctx is global::CalculatorApp.CalculatorScientificOperators ___tctx ? (object)___tctx.IsShiftEnabled(___tctx.IsWideLayout, ___tctx.IsErrorVisualState) : null, null, "IsWideLayout", "IsErrorVisualState"))));
+				handlers.IsEnabledChanged_shiftButton_IsEnabledChanged_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)crt).WeakReference;
+				c73.IsEnabledChanged += new global::Windows.UI.Xaml.DependencyPropertyChangedEventHandler(handlers.cwn);
+				handlers.Unchecked_shiftButton_Check_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)crt).WeakReference;
+				c73.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.cwo);
+				crt._component_26 = c73;
+				c73.CreationComplete();
+			}
+			internal void cuw(global::CalculatorApp.Controls.CalculatorButton c74) {
+				nameScope.RegisterName("divideButton", c74);
+				crt.divideButton = c74;
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c74, "divideButton");
+				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Android.Views.View)c74, 0);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c74, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "AccentCalcButtonStyle", isThemeResourceExtension: false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c74, "divideButton");
+				nameScope.RegisterName("", c74);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c74,global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("divideButton/[using:Windows/UI/Xaml/Automation]AutomationProperties/Name"));
+				crt._component_27 = c74;
+				c74.CreationComplete();
+			}
+			internal void cux(global::CalculatorApp.Controls.CalculatorButton c75) {
+				nameScope.RegisterName("multiplyButton", c75);
+				crt.multiplyButton = c75;
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c75, "multiplyButton");
+				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Android.Views.View)c75, 1);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c75, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "AccentCalcButtonStyle", isThemeResourceExtension: false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c75, "multiplyButton");
+				nameScope.RegisterName("", c75);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c75,global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("multiplyButton/[using:Windows/UI/Xaml/Automation]AutomationProperties/Name"));
+				crt._component_28 = c75;
+				c75.CreationComplete();
+			}
+			internal void cuy(global::CalculatorApp.Controls.CalculatorButton c76) {
+				nameScope.RegisterName("minusButton", c76);
+				crt.minusButton = c76;
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c76, "minusButton");
+				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Android.Views.View)c76, 2);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c76, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "AccentCalcButtonStyle", isThemeResourceExtension: false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c76, "minusButton");
+				nameScope.RegisterName("", c76);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c76,global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("minusButton/[using:Windows/UI/Xaml/Automation]AutomationProperties/Name"));
+				crt._component_29 = c76;
+				c76.CreationComplete();
+			}
+			internal void cuz(global::CalculatorApp.Controls.CalculatorButton c77) {
+				nameScope.RegisterName("plusButton", c77);
+				crt.plusButton = c77;
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c77, "plusButton");
+				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Android.Views.View)c77, 3);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c77, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "AccentCalcButtonStyle", isThemeResourceExtension: false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c77, "plusButton");
+				nameScope.RegisterName("", c77);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c77,global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("plusButton/[using:Windows/UI/Xaml/Automation]AutomationProperties/Name"));
+				crt._component_30 = c77;
+				c77.CreationComplete();
+			}
+			internal void cva(global::CalculatorApp.Controls.CalculatorButton c78) {
+				nameScope.RegisterName("equalButton", c78);
+				crt.equalButton = c78;
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c78, "equalButton");
+				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Android.Views.View)c78, 4);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c78, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "AccentCalcButtonStyle", isThemeResourceExtension: false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c78, "equalButton");
+				nameScope.RegisterName("", c78);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c78,global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("equalButton/[using:Windows/UI/Xaml/Automation]AutomationProperties/Name"));
+				crt._component_31 = c78;
+				c78.CreationComplete();
+			}
+			internal void cvb(global::Windows.UI.Xaml.Controls.Grid c79) {
+				nameScope.RegisterName("StandardOperators", c79);
+				crt.StandardOperators = c79;
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c79, "StandardOperators");
+				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Android.Views.View)c79, 4);
+				global::Windows.UI.Xaml.Controls.Grid.SetRowSpan((global::Android.Views.View)c79, 5);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)c79, 9);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetHeadingLevel(c79, global::Windows.UI.Xaml.Automation.Peers.AutomationHeadingLevel.Level1);
+				c79.CreationComplete();
+			}
+			internal void cvc(global::CalculatorApp.Controls.CalculatorButton c80) {
+				nameScope.RegisterName("clearEntryButton", c80);
+				crt.clearEntryButton = c80;
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c80, "clearEntryButton");
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c80, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "OperatorButtonStyle", isThemeResourceExtension: false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c80, "clearEntryButton");
+				nameScope.RegisterName("", c80);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c80,global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("clearEntryButton/[using:Windows/UI/Xaml/Automation]AutomationProperties/Name"));
+				crt._component_32 = c80;
+				c80.CreationComplete();
+			}
+			internal void cvd(global::CalculatorApp.Controls.CalculatorButton c81) {
+				nameScope.RegisterName("clearButton", c81);
+				crt.clearButton = c81;
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c81, "clearButton");
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)c81, 1);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c81, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "OperatorButtonStyle", isThemeResourceExtension: false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c81, "clearButton");
+				nameScope.RegisterName("", c81);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c81,global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("clearButton/[using:Windows/UI/Xaml/Automation]AutomationProperties/Name"));
+				crt._component_33 = c81;
+				c81.CreationComplete();
+			}
+			internal void cve(global::CalculatorApp.Controls.CalculatorButton c82) {
+				nameScope.RegisterName("backSpaceButton", c82);
+				crt.backSpaceButton = c82;
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c82, "backSpaceButton");
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)c82, 2);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c82, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "SymbolOperatorButtonStyle", isThemeResourceExtension: false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c82, global::Windows.UI.Xaml.Controls.Control.FontFamilyProperty, "CalculatorFontFamily", isThemeResourceExtension: false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c82, "backSpaceButton");
+				nameScope.RegisterName("", c82);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c82,global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("backSpaceButton/[using:Windows/UI/Xaml/Automation]AutomationProperties/Name"));
+				crt._component_34 = c82;
+				c82.CreationComplete();
+			}
+			internal void cvf(global::Windows.UI.Xaml.Controls.Grid c83) {
+				nameScope.RegisterName("DisplayControls", c83);
+				crt.DisplayControls = c83;
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c83, "DisplayControls");
+				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Android.Views.View)c83, 4);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)c83, 6);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumnSpan((global::Android.Views.View)c83, 3);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetHeadingLevel(c83, global::Windows.UI.Xaml.Automation.Peers.AutomationHeadingLevel.Level1);
+				c83.CreationComplete();
+			}
+			internal void cvg(global::CalculatorApp.Controls.CalculatorButton c84) {
+				nameScope.RegisterName("piButton", c84);
+				crt.piButton = c84;
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c84, "piButton");
+				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Android.Views.View)c84, 5);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)c84, 5);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c84, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "SymbolOperatorButtonStyle", isThemeResourceExtension: false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c84, "piButton");
+				nameScope.RegisterName("", c84);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c84,global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("piButton/[using:Windows/UI/Xaml/Automation]AutomationProperties/Name"));
+				crt._component_35 = c84;
+				c84.CreationComplete();
+			}
+			internal void cvh(global::CalculatorApp.Controls.CalculatorButton c85) {
+				nameScope.RegisterName("factorialButton", c85);
+				crt.factorialButton = c85;
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c85, "factorialButton");
+				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Android.Views.View)c85, 6);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)c85, 5);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c85, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "OperatorButtonStyle", isThemeResourceExtension: false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c85, "factorialButton");
+				nameScope.RegisterName("", c85);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c85,global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("factorialButton/[using:Windows/UI/Xaml/Automation]AutomationProperties/Name"));
+				crt._component_36 = c85;
+				c85.CreationComplete();
+			}
+			internal void cvi(global::CalculatorApp.Controls.CalculatorButton c86) {
+				nameScope.RegisterName("negateButton", c86);
+				crt.negateButton = c86;
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c86, "negateButton");
+				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Android.Views.View)c86, 7);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)c86, 5);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c86, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "SymbolOperatorButtonStyle", isThemeResourceExtension: false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c86, "negateButton");
+				nameScope.RegisterName("", c86);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c86,global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("negateButton/[using:Windows/UI/Xaml/Automation]AutomationProperties/Name"));
+				((global::Uno.UI.Controls.BindableView)c86).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, new global::Windows.UI.Xaml.Data.Binding{Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay}.Apply(crv ?? (crv = (global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, crt, ___ctx => (___ctx as global::CalculatorApp.CalculatorScientificOperators)?.Model.IsNegateEnabled, null, "Model.IsNegateEnabled"))));
+				crt._component_37 = c86;
+				c86.CreationComplete();
+			}
+			internal void cvk(global::CalculatorApp.Controls.CalculatorButton c87) {
+				nameScope.RegisterName("openParenthesisButton", c87);
+				crt.openParenthesisButton = c87;
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c87, "openParenthesisButton");
+				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Android.Views.View)c87, 8);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)c87, 5);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c87, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ParenthesisCalcButtonStyle", isThemeResourceExtension: false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c87, "openParenthesisButton");
+				((global::Uno.UI.Controls.BindableView)c87).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, new global::Windows.UI.Xaml.Data.Binding{Path = (global::Windows.UI.Xaml.PropertyPath)"LeftParenthesisAutomationName"});
+				((global::Uno.UI.Controls.BindableView)c87).SetBinding(global::Windows.UI.Xaml.FrameworkElement.TagProperty, new global::Windows.UI.Xaml.Data.Binding{Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay, Converter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic<global::Windows.UI.Xaml.Data.IValueConverter>("ZeroToEmptyStringConverter", global::Calculator.Droid.GlobalStaticResources.__ParseContext_)}.Apply(crw ?? (crw = (global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, crt, ___ctx => (___ctx as global::CalculatorApp.CalculatorScientificOperators)?.Model.OpenParenthesisCount, null, "Model.OpenParenthesisCount"))));
+				crt._component_38 = c87;
+				c87.CreationComplete();
+			}
+			internal void cvm(global::CalculatorApp.Controls.CalculatorButton c88) {
+				nameScope.RegisterName("closeParenthesisButton", c88);
+				crt.closeParenthesisButton = c88;
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c88, "closeParenthesisButton");
+				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Android.Views.View)c88, 8);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)c88, 6);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c88, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "OperatorButtonStyle", isThemeResourceExtension: false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c88, "closeParenthesisButton");
+				nameScope.RegisterName("", c88);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c88,global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("closeParenthesisButton/[using:Windows/UI/Xaml/Automation]AutomationProperties/Name"));
+				crt._component_39 = c88;
+				c88.CreationComplete();
+			}
+
+
+			internal void cvs( global::Windows.UI.Xaml.VisualState visualState )
+			{
+				nameScope.RegisterName("Portrait", (object)visualState);
+				crt.Portrait = visualState;
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy( visualState, delegate
+				{
+					visualState.Name = "Portrait";
+					visualState.Setters.Add( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._R1Subject, "Height" ), "1*" ) );
+					visualState.Setters.Add( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._R3Subject, "Height" ), "1*" ) );
+					visualState.Setters.Add( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._OpR2Subject, "Height" ), "1*" ) );
+					visualState.Setters.Add( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._OpR3Subject, "Height" ), "1*" ) );
+					visualState.Setters.Add( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._Row1Subject, "Visibility" ), "Visible" ) );
+					visualState.Setters.Add( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._Row2Subject, "Visibility" ), "Visible" ) );
+					visualState.Setters.Add( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._InvRow1Subject, "(Windows.UI.Xaml.Controls:Grid.Row)" ), "1" ) );
+					visualState.Setters.Add( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._Row2Subject, "(Windows.UI.Xaml.Controls:Grid.Row)" ), "2" ) );
+					visualState.Setters.Add( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._InvRow2Subject, "(Windows.UI.Xaml.Controls:Grid.Row)" ), "3" ) );
+					visualState.Setters.Add( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._InvRow1Subject, "Visibility" ), "Visible" ) );
+					visualState.Setters.Add( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._InvRow2Subject, "Visibility" ), "Visible" ) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._negateButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._piButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._factorialButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._openParenthesisButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._closeParenthesisButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._sinButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._cosButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._tanButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._sinhButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._coshButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._tanhButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._invsinButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._invcosButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._invtanButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._invsinhButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._invcoshButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._invtanhButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._powerButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._powerOf10ButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._logBase10ButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._expButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._modButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._ySquareRootButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._powerOfEButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._logBaseEButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._dmsButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._degreesButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._xpower2ButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._xpower3ButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._squareRootButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._invertButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._clearEntryButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._clearButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._backSpaceButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._divideButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._multiplyButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._minusButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._plusButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._equalButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._NumberPadSubject, "ButtonStyle" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("NumericButtonStyle12", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "NumericButtonStyle12", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
+					visualState.Storyboard = global::Calculator.Droid.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply( new global::Windows.UI.Xaml.Media.Animation.Storyboard(), csa != null ? csa : (csa = delegate( global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard )
+					{
+						global::Uno.UI.DataBinding.ManagedWeakReference Completed_WideLayout_Completed_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)crt).WeakReference;
+						storyboard.Completed += delegate( object WideLayout_Completed_sender , object WideLayout_Completed_e )
+						{
+							(Completed_WideLayout_Completed_That.Target as global::CalculatorApp.CalculatorScientificOperators)?.WideLayout_Completed( WideLayout_Completed_sender , WideLayout_Completed_e );
+						};
+					}) );
+				} );
+			}
+
+			internal void cvu(global::Windows.UI.Xaml.VisualState wideLayoutState)
+			{
+				this.nameScope.RegisterName("WideL", wideLayoutState);
+				this.crt.WideL = wideLayoutState;
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(wideLayoutState, delegate 
+				{
+					wideLayoutState.Name = "WideL";
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._R0Subject, "Height"), "0"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._R2Subject, "Height"), "0"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._C0Subject, "Width"), "1*"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._C1Subject, "Width"), "1*"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._C2Subject, "Width"), "1*"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._C3Subject, "Width"), "1*"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._shiftButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Row)"), "8"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._shiftButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Column)"), "1"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._ScientificFunctionsSubject, "(Windows.UI.Xaml.Controls:Grid.Row)"), "4"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._ScientificFunctionsSubject, "(Windows.UI.Xaml.Controls:Grid.Column)"), "1"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._OpR2Subject, "Height"), "1*"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._OpR3Subject, "Height"), "1*"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._Row1Subject, "Visibility"), "Visible"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._Row2Subject, "Visibility"), "Visible"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._InvRow1Subject, "(Windows.UI.Xaml.Controls:Grid.Row)"), "1"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._Row2Subject, "(Windows.UI.Xaml.Controls:Grid.Row)"), "2"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._InvRow2Subject, "(Windows.UI.Xaml.Controls:Grid.Row)"), "3"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._InvRow1Subject, "Visibility"), "Visible"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._InvRow2Subject, "Visibility"), "Visible"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._negateButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Row)"), "8"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._negateButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Column)"), "6"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._piButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Row)"), "8"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._piButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Column)"), "2"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._factorialButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Row)"), "8"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._factorialButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Column)"), "3"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._openParenthesisButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Row)"), "8"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._openParenthesisButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Column)"), "4"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._closeParenthesisButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Row)"), "8"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._closeParenthesisButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Column)"), "5"));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._negateButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_591_22_591_81__NegateButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_591_22_591_81__NegateButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._piButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_592_22_592_74__PiButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_592_22_592_74__PiButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._factorialButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_593_22_593_80__FactorialButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_593_22_593_80__FactorialButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._openParenthesisButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_594_22_594_87__OpenParenthesisButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_594_22_594_87__OpenParenthesisButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._closeParenthesisButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_595_22_595_87__CloseParenthesisButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_595_22_595_87__CloseParenthesisButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._sinButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_596_22_596_70__SinButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_596_22_596_70__SinButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._cosButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_597_22_597_70__CosButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_597_22_597_70__CosButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._tanButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_598_22_598_71__TanButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_598_22_598_71__TanButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._sinhButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_599_22_599_72__SinhButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_599_22_599_72__SinhButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._coshButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_600_22_600_72__CoshButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_600_22_600_72__CoshButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._tanhButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_601_22_601_73__TanhButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_601_22_601_73__TanhButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._invsinButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_602_22_602_76__InvsinButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_602_22_602_76__InvsinButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._invcosButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_603_22_603_76__InvcosButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_603_22_603_76__InvcosButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._invtanButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_604_22_604_77__InvtanButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_604_22_604_77__InvtanButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._invsinhButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_605_22_605_78__InvsinhButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_605_22_605_78__InvsinhButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._invcoshButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_606_22_606_78__InvcoshButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_606_22_606_78__InvcoshButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._invtanhButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_607_22_607_79__InvtanhButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_607_22_607_79__InvtanhButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._powerButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_608_22_608_74__PowerButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_608_22_608_74__PowerButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._powerOf10ButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_609_22_609_79__PowerOf10Button_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_609_22_609_79__PowerOf10Button_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._logBase10ButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_610_22_610_80__LogBase10Button_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_610_22_610_80__LogBase10Button_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._expButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_611_22_611_73__ExpButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_611_22_611_73__ExpButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._modButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_612_22_612_73__ModButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_612_22_612_73__ModButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._ySquareRootButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_613_22_613_85__YSquareRootButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_613_22_613_85__YSquareRootButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._powerOfEButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_614_22_614_81__PowerOfEButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_614_22_614_81__PowerOfEButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._logBaseEButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_615_22_615_80__LogBaseEButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_615_22_615_80__LogBaseEButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._dmsButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_616_22_616_75__DmsButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_616_22_616_75__DmsButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._degreesButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_617_22_617_77__DegreesButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_617_22_617_77__DegreesButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._xpower2ButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_618_22_618_78__Xpower2Button_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_618_22_618_78__Xpower2Button_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._xpower3ButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_619_22_619_78__Xpower3Button_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_619_22_619_78__Xpower3Button_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._squareRootButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_620_22_620_81__SquareRootButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_620_22_620_81__SquareRootButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._invertButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_621_22_621_77__InvertButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_621_22_621_77__InvertButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._clearEntryButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_622_22_622_81__ClearEntryButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_622_22_622_81__ClearEntryButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._clearButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_623_22_623_77__ClearButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_623_22_623_77__ClearButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._backSpaceButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_624_22_624_80__BackSpaceButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_624_22_624_80__BackSpaceButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._divideButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_625_22_625_75__DivideButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_625_22_625_75__DivideButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._multiplyButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_626_22_626_77__MultiplyButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_626_22_626_77__MultiplyButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._minusButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_627_22_627_76__MinusButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_627_22_627_76__MinusButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._plusButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_628_22_628_75__PlusButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_628_22_628_75__PlusButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._equalButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_629_22_629_79__EqualButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_629_22_629_79__EqualButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._NumberPadSubject, "ButtonStyle"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle34", out var __res_s_630_22_630_93__NumberPad_ButtonStyle_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_630_22_630_93__NumberPad_ButtonStyle_Setter : null), "NumericButtonStyle34", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
+					wideLayoutState.Storyboard = global::Calculator.Droid.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(new global::Windows.UI.Xaml.Media.Animation.Storyboard(), csc ?? (csc = (global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard) => 
+					{
+						var Completed_WideLayout_Completed_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.crt).WeakReference;
+						storyboard.Completed += delegate(object WideLayout_Completed_sender, object WideLayout_Completed_e)
+						{
+							(Completed_WideLayout_Completed_That.Target as CalculatorScientificOperators)?.WideLayout_Completed(WideLayout_Completed_sender, WideLayout_Completed_e);
+						};
+					}));
+				});
+			}
+
+			internal void cvw(Windows.UI.Xaml.VisualState state)
+			{
+				nameScope.RegisterName("WideMINI", state);
+				crt.WideMINI = state;
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, delegate {
+					state.Name = "WideMINI";
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._R0Subject, new PropertyPath("Height")), "0"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._R2Subject, new PropertyPath("Height")), "0"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._C0Subject, new PropertyPath("Width")), "1*"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._C1Subject, new PropertyPath("Width")), "1*"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._C2Subject, new PropertyPath("Width")), "1*"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._C3Subject, new PropertyPath("Width")), "1*"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._shiftButtonSubject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")), "8"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._shiftButtonSubject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Column)")), "1"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._ScientificFunctionsSubject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")), "4"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._ScientificFunctionsSubject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Column)")), "1"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._OpR2Subject, new PropertyPath("Height")), "1*"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._OpR3Subject, new PropertyPath("Height")), "1*"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._Row1Subject, new PropertyPath("Visibility")), "Visible"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._Row2Subject, new PropertyPath("Visibility")), "Visible"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._InvRow1Subject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")), "1"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._Row2Subject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")), "2"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._InvRow2Subject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")), "3"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._InvRow1Subject, new PropertyPath("Visibility")), "Visible"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._InvRow2Subject, new PropertyPath("Visibility")), "Visible"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._negateButtonSubject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")), "8"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._negateButtonSubject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Column)")), "6"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._piButtonSubject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")), "8"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._piButtonSubject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Column)")), "2"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._factorialButtonSubject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")), "8"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._factorialButtonSubject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Column)")), "3"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._openParenthesisButtonSubject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")), "8"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._openParenthesisButtonSubject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Column)")), "4"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._closeParenthesisButtonSubject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")), "8"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._closeParenthesisButtonSubject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Column)")), "5"));
+					var owner = ((IWeakReferenceProvider)crt).WeakReference;
+					var storyboard = new Storyboard();
+					storyboard.Completed += (sender, e) => (owner.Target as CalculatorScientificOperators)?.WideLayout_Completed(sender, e);
+					state.Storyboard = storyboard;
+				});
+			}
+			internal void cvy(Windows.UI.Xaml.VisualState state)
+			{
+				nameScope.RegisterName("Fill640x800", state);
+				crt.Fill640x800 = state;
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, delegate {
+					state.Name = "Fill640x800";
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._R1Subject, new PropertyPath("Height")), "1*"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._R3Subject, new PropertyPath("Height")), "1*"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._OpR2Subject, new PropertyPath("Height")), "1*"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._OpR3Subject, new PropertyPath("Height")), "1*"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._Row1Subject, new PropertyPath("Visibility")), "Visible"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._Row2Subject, new PropertyPath("Visibility")), "Visible"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._InvRow1Subject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")), "1"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._Row2Subject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")), "2"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._InvRow2Subject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")), "3"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._InvRow1Subject, new PropertyPath("Visibility")), "Visible"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._InvRow2Subject, new PropertyPath("Visibility")), "Visible"));
+					var owner = ((IWeakReferenceProvider)crt).WeakReference;
+					var storyboard = new Storyboard();
+					storyboard.Completed += (sender, e) => (owner.Target as CalculatorScientificOperators)?.WideLayout_Completed(sender, e);
+					state.Storyboard = storyboard;
+				});
+			}
+			internal void cwa(Windows.UI.Xaml.VisualState state)
+			{
+				nameScope.RegisterName("Fill640x528", state);
+				crt.Fill640x528 = state;
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, delegate {
+					state.Name = "Fill640x528";
+					var owner = ((IWeakReferenceProvider)crt).WeakReference;
+					var storyboard = new Storyboard();
+					storyboard.Completed += (sender, e) => (owner.Target as CalculatorScientificOperators)?.ShortLayout_Completed(sender, e);
+					state.Storyboard = storyboard;
+				});
+			}
+			internal void cwc(Windows.UI.Xaml.VisualState state)
+			{
+				nameScope.RegisterName("Snap320x800", state);
+				crt.Snap320x800 = state;
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, delegate {
+					state.Name = "Snap320x800";
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._R1Subject, new PropertyPath("Height")), "1*"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._R3Subject, new PropertyPath("Height")), "1*"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._OpR2Subject, new PropertyPath("Height")), "1*"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._OpR3Subject, new PropertyPath("Height")), "1*"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._Row1Subject, new PropertyPath("Visibility")), "Visible"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._Row2Subject, new PropertyPath("Visibility")), "Visible"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._InvRow1Subject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")), "1"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._Row2Subject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")), "2"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._InvRow2Subject, new PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")), "3"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._InvRow1Subject, new PropertyPath("Visibility")), "Visible"));
+					state.Setters.Add(new Setter(new TargetPropertyPath(crt._InvRow2Subject, new PropertyPath("Visibility")), "Visible"));
+					var owner = ((IWeakReferenceProvider)crt).WeakReference;
+					var storyboard = new Storyboard();
+					storyboard.Completed += (sender, e) => (owner.Target as CalculatorScientificOperators)?.WideLayout_Completed(sender, e);
+					state.Storyboard = storyboard;
+				});
+			}
+			internal void cwe(Windows.UI.Xaml.AdaptiveTrigger trigger)
+			{
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(trigger, global::Windows.UI.Xaml.AdaptiveTrigger.MinWindowHeightProperty, "AppMinWindowHeight", false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(trigger, global::Windows.UI.Xaml.AdaptiveTrigger.MinWindowWidthProperty, "AppMinWindowWidth", false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
+				crt._component_41 = trigger;
+			}
+			internal void cwf(Windows.UI.Xaml.VisualState state)
+			{
+				nameScope.RegisterName("MinSizeLayout", state);
+				crt.MinSizeLayout = state;
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, delegate {
+					state.Name = "MinSizeLayout";
+					var owner = ((IWeakReferenceProvider)crt).WeakReference;
+					var storyboard = new Storyboard();
+					storyboard.Completed += (sender, e) => (owner.Target as CalculatorScientificOperators)?.ShortLayout_Completed(sender, e);
+					state.Storyboard = storyboard;
+				});
+			}
+
+			internal void cwh(global::Windows.UI.Xaml.VisualState visualState)
+			{
+				nameScope.RegisterName("DefaultLayout", (visualState));
+				crt.DefaultLayout = visualState;
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(visualState, () =>
+				{
+					visualState.Name = @"DefaultLayout";
+
+					object resource;
+					var smallStyle = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CaptionToggleButtonSmallStyle", out resource, global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? resource : null;
+					visualState.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._shiftButtonSubject, "Style"), smallStyle));
+					#region visualState Storyboard initializations
+					visualState.Storyboard = global::Calculator.Droid.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(new global::Windows.UI.Xaml.Media.Animation.Storyboard(), csq ?? (csq = (storyboard) =>
+					{
+						var Completed_ShortLayout_Completed_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.crt).WeakReference;
+						storyboard.Completed += (ShortLayout_Completed_sender, ShortLayout_Completed_e) =>
+					{
+						(Completed_ShortLayout_Completed_That.Target as global::CalculatorApp.CalculatorScientificOperators)?.ShortLayout_Completed(ShortLayout_Completed_sender, ShortLayout_Completed_e);
+					}
+					;
+					}));
+					#endregion
+				});
+			}
+
+			internal void cwj(global::Windows.UI.Xaml.VisualStateGroup group)
+			{
+				nameScope.RegisterName("SizeLayouts", (group));
+				crt.SizeLayouts = group;
+			}
+
+			internal void cwk(global::CalculatorApp.CalculatorScientificOperators root)
+			{
+				nameScope.RegisterName("ControlRoot", (root));
+				crt.ControlRoot = root;
+				((FrameworkElement)root).CreationComplete();
+			}
+
+			internal void cwl(global::Windows.UI.Xaml.DependencyObject sender, object args)
+			{
+				this.crt.Bindings.Update();
+				this.crt.Bindings.UpdateResources();
+			}
+		}
+
+		private sealed class im
+		{
+			public ManagedWeakReference Checked_shiftButton_Check_That;
+			public ManagedWeakReference IsEnabledChanged_shiftButton_IsEnabledChanged_That;
+			public ManagedWeakReference Unchecked_shiftButton_Check_That;
+
+			internal void cwm(object shiftButton_Check_sender, global::Windows.UI.Xaml.RoutedEventArgs shiftButton_Check_e)
+			{
+				(Checked_shiftButton_Check_That.Target as global::CalculatorApp.CalculatorScientificOperators)?.shiftButton_Check(shiftButton_Check_sender, shiftButton_Check_e);
+			}
+
+			internal void cwn(object shiftButton_IsEnabledChanged_sender, global::Windows.UI.Xaml.DependencyPropertyChangedEventArgs shiftButton_IsEnabledChanged_e)
+			{
+				(IsEnabledChanged_shiftButton_IsEnabledChanged_That.Target as global::CalculatorApp.CalculatorScientificOperators)?.shiftButton_IsEnabledChanged(shiftButton_IsEnabledChanged_sender, shiftButton_IsEnabledChanged_e);
+			}
+
+			internal void cwo(object shiftButton_Check_sender, global::Windows.UI.Xaml.RoutedEventArgs shiftButton_Check_e)
+			{
+				(Unchecked_shiftButton_Check_That.Target as global::CalculatorApp.CalculatorScientificOperators)?.shiftButton_Check(shiftButton_Check_sender, shiftButton_Check_e);
+			}
+		}
+
+		private sealed class io
+		{
+			public global::Windows.UI.Xaml.VisualState c92;
+			public CalculatorScientificOperators.il cwp;
+
+			internal void cwq()
+			{
+				c92.Name = @"ErrorLayout";
+
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._xpower2ButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._powerButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._sinButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._cosButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._tanButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._sinhButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._coshButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._tanhButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._xpower3ButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._ySquareRootButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._invsinButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._invcosButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._invtanButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._invsinhButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._invcoshButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._invtanhButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._squareRootButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._powerOf10ButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._logBase10ButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._expButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._modButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._invertButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._powerOfEButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._logBaseEButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._dmsButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._degreesButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._shiftButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._divideButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._multiplyButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._minusButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._plusButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._piButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._factorialButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._negateButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._openParenthesisButtonSubject, "IsEnabled"), (object) "False"));
+				c92.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.cwp.crt._closeParenthesisButtonSubject, "IsEnabled"), (object) "False"));
+			}
+		}
+
+		private sealed partial class ip
+		{
+			public global::Windows.UI.Xaml.VisualState c95;
+			public CalculatorScientificOperators.il cwr;
+		}
+
+		private sealed class VisualStateHolder
+		{
+			public Windows.UI.Xaml.VisualState State;
+			public CalculatorScientificOperators.il Owner;
 		}
 
 		private global::Windows.UI.Xaml.Data.ElementNameSubject _R0Subject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
@@ -859,6 +1541,708 @@ namespace CalculatorApp
 		private global::Windows.UI.Xaml.Markup.ComponentHolder _component_39_Holder = new global::Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 		private global::Windows.UI.Xaml.Markup.ComponentHolder _component_40_Holder = new global::Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 		private global::Windows.UI.Xaml.Markup.ComponentHolder _component_41_Holder = new global::Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+		private Windows.UI.Xaml.Controls.RowDefinition R0
+		{
+			get => (Windows.UI.Xaml.Controls.RowDefinition)_R0Subject.ElementInstance;
+			set => _R0Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.RowDefinition R1
+		{
+			get => (Windows.UI.Xaml.Controls.RowDefinition)_R1Subject.ElementInstance;
+			set => _R1Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.RowDefinition R2
+		{
+			get => (Windows.UI.Xaml.Controls.RowDefinition)_R2Subject.ElementInstance;
+			set => _R2Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.RowDefinition R3
+		{
+			get => (Windows.UI.Xaml.Controls.RowDefinition)_R3Subject.ElementInstance;
+			set => _R3Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.ColumnDefinition GutterLeft
+		{
+			get => (Windows.UI.Xaml.Controls.ColumnDefinition)_GutterLeftSubject.ElementInstance;
+			set => _GutterLeftSubject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.ColumnDefinition C0
+		{
+			get => (Windows.UI.Xaml.Controls.ColumnDefinition)_C0Subject.ElementInstance;
+			set => _C0Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.ColumnDefinition C1
+		{
+			get => (Windows.UI.Xaml.Controls.ColumnDefinition)_C1Subject.ElementInstance;
+			set => _C1Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.ColumnDefinition C2
+		{
+			get => (Windows.UI.Xaml.Controls.ColumnDefinition)_C2Subject.ElementInstance;
+			set => _C2Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.ColumnDefinition C3
+		{
+			get => (Windows.UI.Xaml.Controls.ColumnDefinition)_C3Subject.ElementInstance;
+			set => _C3Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.ColumnDefinition C4
+		{
+			get => (Windows.UI.Xaml.Controls.ColumnDefinition)_C4Subject.ElementInstance;
+			set => _C4Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.ColumnDefinition C5
+		{
+			get => (Windows.UI.Xaml.Controls.ColumnDefinition)_C5Subject.ElementInstance;
+			set => _C5Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.ColumnDefinition C6
+		{
+			get => (Windows.UI.Xaml.Controls.ColumnDefinition)_C6Subject.ElementInstance;
+			set => _C6Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.ColumnDefinition C7
+		{
+			get => (Windows.UI.Xaml.Controls.ColumnDefinition)_C7Subject.ElementInstance;
+			set => _C7Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.ColumnDefinition C8
+		{
+			get => (Windows.UI.Xaml.Controls.ColumnDefinition)_C8Subject.ElementInstance;
+			set => _C8Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.ColumnDefinition GutterRight
+		{
+			get => (Windows.UI.Xaml.Controls.ColumnDefinition)_GutterRightSubject.ElementInstance;
+			set => _GutterRightSubject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.RowDefinition OpR2
+		{
+			get => (Windows.UI.Xaml.Controls.RowDefinition)_OpR2Subject.ElementInstance;
+			set => _OpR2Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.RowDefinition OpR3
+		{
+			get => (Windows.UI.Xaml.Controls.RowDefinition)_OpR3Subject.ElementInstance;
+			set => _OpR3Subject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton xpower2Button
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_xpower2ButtonSubject.ElementInstance;
+			set => _xpower2ButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton powerButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_powerButtonSubject.ElementInstance;
+			set => _powerButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton sinButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_sinButtonSubject.ElementInstance;
+			set => _sinButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton cosButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_cosButtonSubject.ElementInstance;
+			set => _cosButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton tanButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_tanButtonSubject.ElementInstance;
+			set => _tanButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton sinhButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_sinhButtonSubject.ElementInstance;
+			set => _sinhButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton coshButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_coshButtonSubject.ElementInstance;
+			set => _coshButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton tanhButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_tanhButtonSubject.ElementInstance;
+			set => _tanhButtonSubject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.Grid Row1
+		{
+			get => (Windows.UI.Xaml.Controls.Grid)_Row1Subject.ElementInstance;
+			set => _Row1Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.ColumnDefinition CX0
+		{
+			get => (Windows.UI.Xaml.Controls.ColumnDefinition)_CX0Subject.ElementInstance;
+			set => _CX0Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.ColumnDefinition CX1
+		{
+			get => (Windows.UI.Xaml.Controls.ColumnDefinition)_CX1Subject.ElementInstance;
+			set => _CX1Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.ColumnDefinition CX2
+		{
+			get => (Windows.UI.Xaml.Controls.ColumnDefinition)_CX2Subject.ElementInstance;
+			set => _CX2Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.ColumnDefinition Cx3
+		{
+			get => (Windows.UI.Xaml.Controls.ColumnDefinition)_Cx3Subject.ElementInstance;
+			set => _Cx3Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.ColumnDefinition CX4
+		{
+			get => (Windows.UI.Xaml.Controls.ColumnDefinition)_CX4Subject.ElementInstance;
+			set => _CX4Subject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton xpower3Button
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_xpower3ButtonSubject.ElementInstance;
+			set => _xpower3ButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton ySquareRootButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_ySquareRootButtonSubject.ElementInstance;
+			set => _ySquareRootButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton invsinButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_invsinButtonSubject.ElementInstance;
+			set => _invsinButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton invcosButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_invcosButtonSubject.ElementInstance;
+			set => _invcosButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton invtanButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_invtanButtonSubject.ElementInstance;
+			set => _invtanButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton invsinhButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_invsinhButtonSubject.ElementInstance;
+			set => _invsinhButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton invcoshButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_invcoshButtonSubject.ElementInstance;
+			set => _invcoshButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton invtanhButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_invtanhButtonSubject.ElementInstance;
+			set => _invtanhButtonSubject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.Grid InvRow1
+		{
+			get => (Windows.UI.Xaml.Controls.Grid)_InvRow1Subject.ElementInstance;
+			set => _InvRow1Subject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton squareRootButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_squareRootButtonSubject.ElementInstance;
+			set => _squareRootButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton powerOf10Button
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_powerOf10ButtonSubject.ElementInstance;
+			set => _powerOf10ButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton logBase10Button
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_logBase10ButtonSubject.ElementInstance;
+			set => _logBase10ButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton expButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_expButtonSubject.ElementInstance;
+			set => _expButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton modButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_modButtonSubject.ElementInstance;
+			set => _modButtonSubject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.Grid Row2
+		{
+			get => (Windows.UI.Xaml.Controls.Grid)_Row2Subject.ElementInstance;
+			set => _Row2Subject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton invertButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_invertButtonSubject.ElementInstance;
+			set => _invertButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton powerOfEButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_powerOfEButtonSubject.ElementInstance;
+			set => _powerOfEButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton logBaseEButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_logBaseEButtonSubject.ElementInstance;
+			set => _logBaseEButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton dmsButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_dmsButtonSubject.ElementInstance;
+			set => _dmsButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton degreesButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_degreesButtonSubject.ElementInstance;
+			set => _degreesButtonSubject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.Grid InvRow2
+		{
+			get => (Windows.UI.Xaml.Controls.Grid)_InvRow2Subject.ElementInstance;
+			set => _InvRow2Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.Grid ScientificFunctions
+		{
+			get => (Windows.UI.Xaml.Controls.Grid)_ScientificFunctionsSubject.ElementInstance;
+			set => _ScientificFunctionsSubject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.Primitives.ToggleButton shiftButton
+		{
+			get => (Windows.UI.Xaml.Controls.Primitives.ToggleButton)_shiftButtonSubject.ElementInstance;
+			set => _shiftButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton divideButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_divideButtonSubject.ElementInstance;
+			set => _divideButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton multiplyButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_multiplyButtonSubject.ElementInstance;
+			set => _multiplyButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton minusButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_minusButtonSubject.ElementInstance;
+			set => _minusButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton plusButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_plusButtonSubject.ElementInstance;
+			set => _plusButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton equalButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_equalButtonSubject.ElementInstance;
+			set => _equalButtonSubject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.Grid StandardOperators
+		{
+			get => (Windows.UI.Xaml.Controls.Grid)_StandardOperatorsSubject.ElementInstance;
+			set => _StandardOperatorsSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton clearEntryButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_clearEntryButtonSubject.ElementInstance;
+			set => _clearEntryButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton clearButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_clearButtonSubject.ElementInstance;
+			set => _clearButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton backSpaceButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_backSpaceButtonSubject.ElementInstance;
+			set => _backSpaceButtonSubject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.Grid DisplayControls
+		{
+			get => (Windows.UI.Xaml.Controls.Grid)_DisplayControlsSubject.ElementInstance;
+			set => _DisplayControlsSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton piButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_piButtonSubject.ElementInstance;
+			set => _piButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton factorialButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_factorialButtonSubject.ElementInstance;
+			set => _factorialButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton negateButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_negateButtonSubject.ElementInstance;
+			set => _negateButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton openParenthesisButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_openParenthesisButtonSubject.ElementInstance;
+			set => _openParenthesisButtonSubject.ElementInstance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton closeParenthesisButton
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_closeParenthesisButtonSubject.ElementInstance;
+			set => _closeParenthesisButtonSubject.ElementInstance = value;
+		}
+
+		private NumberPad NumberPad
+		{
+			get => (NumberPad)_NumberPadSubject.ElementInstance;
+			set => _NumberPadSubject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.Grid ScientificOperators
+		{
+			get => (Windows.UI.Xaml.Controls.Grid)_ScientificOperatorsSubject.ElementInstance;
+			set => _ScientificOperatorsSubject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.VisualState NoErrorLayout
+		{
+			get => (Windows.UI.Xaml.VisualState)_NoErrorLayoutSubject.ElementInstance;
+			set => _NoErrorLayoutSubject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.VisualState ErrorLayout
+		{
+			get => (Windows.UI.Xaml.VisualState)_ErrorLayoutSubject.ElementInstance;
+			set => _ErrorLayoutSubject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.VisualStateGroup ErrorVisualStates
+		{
+			get => (Windows.UI.Xaml.VisualStateGroup)_ErrorVisualStatesSubject.ElementInstance;
+			set => _ErrorVisualStatesSubject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.VisualState Portrait
+		{
+			get => (Windows.UI.Xaml.VisualState)_PortraitSubject.ElementInstance;
+			set => _PortraitSubject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.VisualState WideL
+		{
+			get => (Windows.UI.Xaml.VisualState)_WideLSubject.ElementInstance;
+			set => _WideLSubject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.VisualState WideMINI
+		{
+			get => (Windows.UI.Xaml.VisualState)_WideMINISubject.ElementInstance;
+			set => _WideMINISubject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.VisualState Fill640x800
+		{
+			get => (Windows.UI.Xaml.VisualState)_Fill640x800Subject.ElementInstance;
+			set => _Fill640x800Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.VisualState Fill640x528
+		{
+			get => (Windows.UI.Xaml.VisualState)_Fill640x528Subject.ElementInstance;
+			set => _Fill640x528Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.VisualState Snap320x800
+		{
+			get => (Windows.UI.Xaml.VisualState)_Snap320x800Subject.ElementInstance;
+			set => _Snap320x800Subject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.VisualState MinSizeLayout
+		{
+			get => (Windows.UI.Xaml.VisualState)_MinSizeLayoutSubject.ElementInstance;
+			set => _MinSizeLayoutSubject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.VisualState DefaultLayout
+		{
+			get => (Windows.UI.Xaml.VisualState)_DefaultLayoutSubject.ElementInstance;
+			set => _DefaultLayoutSubject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.VisualStateGroup SizeLayouts
+		{
+			get => (Windows.UI.Xaml.VisualStateGroup)_SizeLayoutsSubject.ElementInstance;
+			set => _SizeLayoutsSubject.ElementInstance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.UserControl ControlRoot
+		{
+			get => (Windows.UI.Xaml.Controls.UserControl)_ControlRootSubject.ElementInstance;
+			set => _ControlRootSubject.ElementInstance = value;
+		}
+
+
+		private CalculatorApp.Controls.CalculatorButton _component_0
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_0_Holder.Instance;
+			set => _component_0_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_1
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_1_Holder.Instance;
+			set => _component_1_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_2
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_2_Holder.Instance;
+			set => _component_2_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_3
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_3_Holder.Instance;
+			set => _component_3_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_4
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_4_Holder.Instance;
+			set => _component_4_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_5
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_5_Holder.Instance;
+			set => _component_5_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_6
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_6_Holder.Instance;
+			set => _component_6_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_7
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_7_Holder.Instance;
+			set => _component_7_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_8
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_8_Holder.Instance;
+			set => _component_8_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_9
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_9_Holder.Instance;
+			set => _component_9_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_10
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_10_Holder.Instance;
+			set => _component_10_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_11
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_11_Holder.Instance;
+			set => _component_11_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_12
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_12_Holder.Instance;
+			set => _component_12_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_13
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_13_Holder.Instance;
+			set => _component_13_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_14
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_14_Holder.Instance;
+			set => _component_14_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_15
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_15_Holder.Instance;
+			set => _component_15_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_16
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_16_Holder.Instance;
+			set => _component_16_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_17
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_17_Holder.Instance;
+			set => _component_17_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_18
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_18_Holder.Instance;
+			set => _component_18_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_19
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_19_Holder.Instance;
+			set => _component_19_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_20
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_20_Holder.Instance;
+			set => _component_20_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_21
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_21_Holder.Instance;
+			set => _component_21_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_22
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_22_Holder.Instance;
+			set => _component_22_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_23
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_23_Holder.Instance;
+			set => _component_23_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_24
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_24_Holder.Instance;
+			set => _component_24_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_25
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_25_Holder.Instance;
+			set => _component_25_Holder.Instance = value;
+		}
+
+		private Windows.UI.Xaml.Controls.Primitives.ToggleButton _component_26
+		{
+			get => (Windows.UI.Xaml.Controls.Primitives.ToggleButton)_component_26_Holder.Instance;
+			set => _component_26_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_27
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_27_Holder.Instance;
+			set => _component_27_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_28
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_28_Holder.Instance;
+			set => _component_28_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_29
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_29_Holder.Instance;
+			set => _component_29_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_30
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_30_Holder.Instance;
+			set => _component_30_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_31
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_31_Holder.Instance;
+			set => _component_31_Holder.Instance = value;
+		}
+
+		private CalculatorApp.Controls.CalculatorButton _component_32
+		{
+			get => (CalculatorApp.Controls.CalculatorButton)_component_32_Holder.Instance;
+			set => _component_32_Holder.Instance = value;
+		}
 		private global::CalculatorApp.Controls.CalculatorButton _component_33
 		{
 			get => (global::CalculatorApp.Controls.CalculatorButton)_component_33_Holder.Instance;
@@ -903,6 +2287,14 @@ namespace CalculatorApp
 		{
 			get => (global::Windows.UI.Xaml.AdaptiveTrigger)_component_41_Holder.Instance;
 			set => _component_41_Holder.Instance = value;
+		}
+
+		private interface ICalculatorScientificOperators_Bindings
+		{
+			void Initialize();
+			void Update();
+			void UpdateResources();
+			void StopTracking();
 		}
 
 		private ICalculatorScientificOperators_Bindings Bindings;
