@@ -44,7 +44,7 @@ namespace CalculatorApp
 		{
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
-			var __scope = new il { nameScope = nameScope, crt = this };
+			var __scope = new InitializeComponentScope { nameScope = nameScope, crt = this };
 			IsParsing = true;
 
 			this.Content = new global::Windows.UI.Xaml.Controls.Grid()
@@ -508,24 +508,24 @@ namespace CalculatorApp
 										Name = "dmsButton",
 										ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Dms,
 										Content = "dms"
-									}.Apply(__scope.cuq),
+									}.Apply(__scope.Apply_dmsButton),
 									new global::CalculatorApp.Controls.CalculatorButton()
 									{
 										IsParsing = true,
 										Name = "degreesButton",
 										ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Degrees,
 										Content = "deg"
-									}.Apply(__scope.cur)
+									}.Apply(__scope.Apply_degreesButton)
 								}
-							}.Apply(__scope.cus)
+							}.Apply(__scope.Apply_InvRow2)
 						}
-					}.Apply(__scope.cut),
+					}.Apply(__scope.Apply_ScientificFunctions),
 					new global::Windows.UI.Xaml.Controls.Primitives.ToggleButton()
 					{
 						IsParsing = true,
 						Name = "shiftButton",
 						Content = "2nd"
-					}.Apply(__scope.cuu),
+					}.Apply(__scope.Apply_shiftButton),
 					new global::Windows.UI.Xaml.Controls.Grid()
 					{
 						IsParsing = true,
@@ -546,37 +546,37 @@ namespace CalculatorApp
 								Name = "divideButton",
 								ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Divide,
 								Content = "\uE94A"
-							}.Apply(__scope.cuw),
+							}.Apply(__scope.Apply_divideButton),
 							new global::CalculatorApp.Controls.CalculatorButton()
 							{
 								IsParsing = true,
 								Name = "multiplyButton",
 								ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Multiply,
 								Content = "\uE947"
-							}.Apply(__scope.cux),
+							}.Apply(__scope.Apply_multiplyButton),
 							new global::CalculatorApp.Controls.CalculatorButton()
 							{
 								IsParsing = true,
 								Name = "minusButton",
 								ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Subtract,
 								Content = "\uE949"
-							}.Apply(__scope.cuy),
+							}.Apply(__scope.Apply_minusButton),
 							new global::CalculatorApp.Controls.CalculatorButton()
 							{
 								IsParsing = true,
 								Name = "plusButton",
 								ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Add,
 								Content = "\uE948"
-							}.Apply(__scope.cuz),
+							}.Apply(__scope.Apply_plusButton),
 							new global::CalculatorApp.Controls.CalculatorButton()
 							{
 								IsParsing = true,
 								Name = "equalButton",
 								ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Equals,
 								Content = "\uE94E"
-							}.Apply(__scope.cva)
+							}.Apply(__scope.Apply_equalButton)
 						}
-					}.Apply(__scope.cvb),
+					}.Apply(__scope.Apply_StandardOperators),
 					new global::Windows.UI.Xaml.Controls.Grid()
 					{
 						IsParsing = true,
@@ -595,58 +595,58 @@ namespace CalculatorApp
 								Name = "clearEntryButton",
 								ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.ClearEntry,
 								Content = "CE"
-							}.Apply(__scope.cvc),
+							}.Apply(__scope.Apply_clearEntryButton),
 							new global::CalculatorApp.Controls.CalculatorButton()
 							{
 								IsParsing = true,
 								Name = "clearButton",
 								ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Clear,
 								Content = "C"
-							}.Apply(__scope.cvd),
+							}.Apply(__scope.Apply_clearButton),
 							new global::CalculatorApp.Controls.CalculatorButton()
 							{
 								IsParsing = true,
 								Name = "backSpaceButton",
 								ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Backspace,
 								Content = "\uE94F"
-							}.Apply(__scope.cve)
+							}.Apply(__scope.Apply_backSpaceButton)
 						}
-					}.Apply(__scope.cvf),
+					}.Apply(__scope.Apply_DisplayControls),
 					new global::CalculatorApp.Controls.CalculatorButton()
 					{
 						IsParsing = true,
 						Name = "piButton",
 						ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Pi,
 						Content = "π"
-					}.Apply(__scope.cvg),
+					}.Apply(__scope.Apply_piButton),
 					new global::CalculatorApp.Controls.CalculatorButton()
 					{
 						IsParsing = true,
 						Name = "factorialButton",
 						ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Factorial,
 						Content = "n!"
-					}.Apply(__scope.cvh),
+					}.Apply(__scope.Apply_factorialButton),
 					new global::CalculatorApp.Controls.CalculatorButton()
 					{
 						IsParsing = true,
 						Name = "negateButton",
 						ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Negate,
 						Content = "\uE94D"
-					}.Apply(__scope.cvi),
+					}.Apply(__scope.Apply_negateButton),
 					new global::CalculatorApp.Controls.CalculatorButton()
 					{
 						IsParsing = true,
 						Name = "openParenthesisButton",
 						ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.OpenParenthesis,
 						Content = "("
-					}.Apply(__scope.cvk),
+					}.Apply(__scope.Apply_openParenthesisButton),
 					new global::CalculatorApp.Controls.CalculatorButton()
 					{
 						IsParsing = true,
 						Name = "closeParenthesisButton",
 						ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.CloseParenthesis,
 						Content = ")"
-					}.Apply(__scope.cvm),
+					}.Apply(__scope.Apply_closeParenthesisButton),
 					new global::CalculatorApp.NumberPad()
 					{
 						IsParsing = true,
@@ -677,7 +677,7 @@ namespace CalculatorApp
 							new global::Windows.UI.Xaml.VisualState()
 							{
 								Name = "ErrorLayout"
-							}.Apply(c101 => { nameScope.RegisterName("ErrorLayout", c101); this.ErrorLayout = c101; global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c101, new io { c92 = c101, cwp = __scope }.cwq); })
+							}.Apply(c101 => { nameScope.RegisterName("ErrorLayout", c101); this.ErrorLayout = c101; global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c101, new ErrorLayoutScope { c92 = c101, cwp = __scope }.Build); })
 						}
 					}.Apply(c102 => { nameScope.RegisterName("ErrorVisualStates", c102); this.ErrorVisualStates = c102; }),
 					new global::Windows.UI.Xaml.VisualStateGroup()
@@ -692,7 +692,7 @@ namespace CalculatorApp
 								{
 									new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight = 1024, MinWindowWidth = 768 }
 								}
-							}.Apply(__scope.cvs),
+							}.Apply(__scope.Apply_Portrait),
 							new global::Windows.UI.Xaml.VisualState()
 							{
 								Name = "WideL",
@@ -700,7 +700,7 @@ namespace CalculatorApp
 								{
 									new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight = 768, MinWindowWidth = 1024 }
 								}
-							}.Apply(__scope.cvu),
+							}.Apply(__scope.Apply_WideL),
 							new global::Windows.UI.Xaml.VisualState()
 							{
 								Name = "WideMINI",
@@ -708,7 +708,7 @@ namespace CalculatorApp
 								{
 									new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight = 480, MinWindowWidth = 800 }
 								}
-							}.Apply(__scope.cvw),
+							}.Apply(__scope.Apply_WideMINI),
 							new global::Windows.UI.Xaml.VisualState()
 							{
 								Name = "Fill640x800",
@@ -716,7 +716,7 @@ namespace CalculatorApp
 								{
 									new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight = 800, MinWindowWidth = 640 }
 								}
-							}.Apply(__scope.cvy),
+							}.Apply(__scope.Apply_Fill640x800),
 							new global::Windows.UI.Xaml.VisualState()
 							{
 								Name = "Fill640x528",
@@ -724,7 +724,7 @@ namespace CalculatorApp
 								{
 									new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight = 528, MinWindowWidth = 640 }
 								}
-							}.Apply(__scope.cwa),
+							}.Apply(__scope.Apply_Fill640x528),
 							new global::Windows.UI.Xaml.VisualState()
 							{
 								Name = "Snap320x800",
@@ -732,15 +732,15 @@ namespace CalculatorApp
 								{
 									new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight = 800, MinWindowWidth = 320 }
 								}
-							}.Apply(__scope.cwc),
+							}.Apply(__scope.Apply_Snap320x800),
 							new global::Windows.UI.Xaml.VisualState()
 							{
 								Name = "MinSizeLayout",
 								StateTriggers =
 								{
-									new global::Windows.UI.Xaml.AdaptiveTrigger().Apply(__scope.cwe)
+									new global::Windows.UI.Xaml.AdaptiveTrigger().Apply(__scope.Apply_MinSizeLayoutTrigger)
 								}
-							}.Apply(__scope.cwf),
+							}.Apply(__scope.Apply_MinSizeLayout),
 							new global::Windows.UI.Xaml.VisualState()
 							{
 								Name = "DefaultLayout",
@@ -748,26 +748,26 @@ namespace CalculatorApp
 								{
 									new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight = 0, MinWindowWidth = 0 }
 								}
-							}.Apply(__scope.cwh)
+							}.Apply(__scope.Apply_DefaultLayout)
 						}
-					}.Apply(__scope.cwj)
+					}.Apply(__scope.Apply_SizeLayouts)
 				});
 				c99.CreationComplete(); });
 
-			this.Apply(c103 => { c103.Name = "ControlRoot"; }).Apply(__scope.cwk);
+			this.Apply(c103 => { c103.Name = "ControlRoot"; }).Apply(__scope.Apply_ControlRoot);
 
 			this.Bindings = new CalculatorScientificOperators_Bindings(this);
-			Loading += (sender, args) => __scope.cwl(this, args);
+			Loading += (sender, args) => __scope.OnLoading(this, args);
 		}
 
-		private sealed partial class il
+		private sealed partial class InitializeComponentScope
 		{
 			internal global::Windows.UI.Xaml.NameScope nameScope;
 			internal CalculatorScientificOperators crt;
-			internal global::Calculator.Droid.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler9 csa, csc, csq;
-			internal global::System.Action<global::Windows.UI.Xaml.Data.Binding> cru, crv, crw;
+			internal global::Calculator.Droid.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler9 Portrait_StoryboardHandler, WideL_StoryboardHandler, DefaultLayout_StoryboardHandler;
+			internal global::System.Action<global::Windows.UI.Xaml.Data.Binding> shiftButton_IsEnabled_XBind, negateButton_IsEnabled_XBind, openParenthesisButton_Tag_XBind;
 
-			internal void cuq(global::CalculatorApp.Controls.CalculatorButton c69) {
+			internal void Apply_dmsButton(global::CalculatorApp.Controls.CalculatorButton c69) {
 				nameScope.RegisterName("dmsButton", c69);
 				crt.dmsButton = c69;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c69, "dmsButton");
@@ -779,7 +779,7 @@ namespace CalculatorApp
 				crt._component_24 = c69;
 				c69.CreationComplete();
 			}
-			internal void cur(global::CalculatorApp.Controls.CalculatorButton c70) {
+			internal void Apply_degreesButton(global::CalculatorApp.Controls.CalculatorButton c70) {
 				nameScope.RegisterName("degreesButton", c70);
 				crt.degreesButton = c70;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c70, "degreesButton");
@@ -791,13 +791,13 @@ namespace CalculatorApp
 				crt._component_25 = c70;
 				c70.CreationComplete();
 			}
-			internal void cus(global::Windows.UI.Xaml.Controls.Grid c71) {
+			internal void Apply_InvRow2(global::Windows.UI.Xaml.Controls.Grid c71) {
 				nameScope.RegisterName("InvRow2", c71);
 				crt.InvRow2 = c71;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Android.Views.View)c71, 1);
 				c71.CreationComplete();
 			}
-			internal void cut(global::Windows.UI.Xaml.Controls.Grid c72) {
+			internal void Apply_ScientificFunctions(global::Windows.UI.Xaml.Controls.Grid c72) {
 				nameScope.RegisterName("ScientificFunctions", c72);
 				crt.ScientificFunctions = c72;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c72, "ScientificFunctions");
@@ -807,8 +807,8 @@ namespace CalculatorApp
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetHeadingLevel(c72, global::Windows.UI.Xaml.Automation.Peers.AutomationHeadingLevel.Level1);
 				c72.CreationComplete();
 			}
-			internal void cuu(global::Windows.UI.Xaml.Controls.Primitives.ToggleButton c73) {
-				var handlers = new global::CalculatorApp.CalculatorScientificOperators.im();
+			internal void Apply_shiftButton(global::Windows.UI.Xaml.Controls.Primitives.ToggleButton c73) {
+				var handlers = new global::CalculatorApp.CalculatorScientificOperators.ShiftButtonHandlers();
 				nameScope.RegisterName("shiftButton", c73);
 				crt.shiftButton = c73;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c73, "shiftButton");
@@ -820,16 +820,16 @@ namespace CalculatorApp
 				nameScope.RegisterName("", c73);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c73,global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("shiftButton/[using:Windows/UI/Xaml/Automation]AutomationProperties/Name"));
 				handlers.Checked_shiftButton_Check_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)crt).WeakReference;
-				c73.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.cwm);
-				((global::Uno.UI.Controls.BindableView)c73).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, new global::Windows.UI.Xaml.Data.Binding{Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay}.Apply(cru ?? (cru = (global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, crt, ___ctx => ___ctx is global::CalculatorApp.CalculatorScientificOperators ___tctx ? (object)___tctx.IsShiftEnabled(___tctx.IsWideLayout, ___tctx.IsErrorVisualState) : null, null, "IsWideLayout", "IsErrorVisualState"))));
+				c73.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.Checked_shiftButton_Check);
+				((global::Uno.UI.Controls.BindableView)c73).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, new global::Windows.UI.Xaml.Data.Binding{Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay}.Apply(shiftButton_IsEnabled_XBind ?? (shiftButton_IsEnabled_XBind = (global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, crt, ___ctx => ___ctx is global::CalculatorApp.CalculatorScientificOperators ___tctx ? (object)___tctx.IsShiftEnabled(___tctx.IsWideLayout, ___tctx.IsErrorVisualState) : null, null, "IsWideLayout", "IsErrorVisualState"))));
 				handlers.IsEnabledChanged_shiftButton_IsEnabledChanged_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)crt).WeakReference;
-				c73.IsEnabledChanged += new global::Windows.UI.Xaml.DependencyPropertyChangedEventHandler(handlers.cwn);
+				c73.IsEnabledChanged += new global::Windows.UI.Xaml.DependencyPropertyChangedEventHandler(handlers.IsEnabledChanged_shiftButton_IsEnabledChanged);
 				handlers.Unchecked_shiftButton_Check_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)crt).WeakReference;
-				c73.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.cwo);
+				c73.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.Unchecked_shiftButton_Check);
 				crt._component_26 = c73;
 				c73.CreationComplete();
 			}
-			internal void cuw(global::CalculatorApp.Controls.CalculatorButton c74) {
+			internal void Apply_divideButton(global::CalculatorApp.Controls.CalculatorButton c74) {
 				nameScope.RegisterName("divideButton", c74);
 				crt.divideButton = c74;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c74, "divideButton");
@@ -841,7 +841,7 @@ namespace CalculatorApp
 				crt._component_27 = c74;
 				c74.CreationComplete();
 			}
-			internal void cux(global::CalculatorApp.Controls.CalculatorButton c75) {
+			internal void Apply_multiplyButton(global::CalculatorApp.Controls.CalculatorButton c75) {
 				nameScope.RegisterName("multiplyButton", c75);
 				crt.multiplyButton = c75;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c75, "multiplyButton");
@@ -853,7 +853,7 @@ namespace CalculatorApp
 				crt._component_28 = c75;
 				c75.CreationComplete();
 			}
-			internal void cuy(global::CalculatorApp.Controls.CalculatorButton c76) {
+			internal void Apply_minusButton(global::CalculatorApp.Controls.CalculatorButton c76) {
 				nameScope.RegisterName("minusButton", c76);
 				crt.minusButton = c76;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c76, "minusButton");
@@ -865,7 +865,7 @@ namespace CalculatorApp
 				crt._component_29 = c76;
 				c76.CreationComplete();
 			}
-			internal void cuz(global::CalculatorApp.Controls.CalculatorButton c77) {
+			internal void Apply_plusButton(global::CalculatorApp.Controls.CalculatorButton c77) {
 				nameScope.RegisterName("plusButton", c77);
 				crt.plusButton = c77;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c77, "plusButton");
@@ -877,7 +877,7 @@ namespace CalculatorApp
 				crt._component_30 = c77;
 				c77.CreationComplete();
 			}
-			internal void cva(global::CalculatorApp.Controls.CalculatorButton c78) {
+			internal void Apply_equalButton(global::CalculatorApp.Controls.CalculatorButton c78) {
 				nameScope.RegisterName("equalButton", c78);
 				crt.equalButton = c78;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c78, "equalButton");
@@ -889,7 +889,7 @@ namespace CalculatorApp
 				crt._component_31 = c78;
 				c78.CreationComplete();
 			}
-			internal void cvb(global::Windows.UI.Xaml.Controls.Grid c79) {
+			internal void Apply_StandardOperators(global::Windows.UI.Xaml.Controls.Grid c79) {
 				nameScope.RegisterName("StandardOperators", c79);
 				crt.StandardOperators = c79;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c79, "StandardOperators");
@@ -899,7 +899,7 @@ namespace CalculatorApp
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetHeadingLevel(c79, global::Windows.UI.Xaml.Automation.Peers.AutomationHeadingLevel.Level1);
 				c79.CreationComplete();
 			}
-			internal void cvc(global::CalculatorApp.Controls.CalculatorButton c80) {
+			internal void Apply_clearEntryButton(global::CalculatorApp.Controls.CalculatorButton c80) {
 				nameScope.RegisterName("clearEntryButton", c80);
 				crt.clearEntryButton = c80;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c80, "clearEntryButton");
@@ -910,7 +910,7 @@ namespace CalculatorApp
 				crt._component_32 = c80;
 				c80.CreationComplete();
 			}
-			internal void cvd(global::CalculatorApp.Controls.CalculatorButton c81) {
+			internal void Apply_clearButton(global::CalculatorApp.Controls.CalculatorButton c81) {
 				nameScope.RegisterName("clearButton", c81);
 				crt.clearButton = c81;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c81, "clearButton");
@@ -922,7 +922,7 @@ namespace CalculatorApp
 				crt._component_33 = c81;
 				c81.CreationComplete();
 			}
-			internal void cve(global::CalculatorApp.Controls.CalculatorButton c82) {
+			internal void Apply_backSpaceButton(global::CalculatorApp.Controls.CalculatorButton c82) {
 				nameScope.RegisterName("backSpaceButton", c82);
 				crt.backSpaceButton = c82;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c82, "backSpaceButton");
@@ -935,7 +935,7 @@ namespace CalculatorApp
 				crt._component_34 = c82;
 				c82.CreationComplete();
 			}
-			internal void cvf(global::Windows.UI.Xaml.Controls.Grid c83) {
+			internal void Apply_DisplayControls(global::Windows.UI.Xaml.Controls.Grid c83) {
 				nameScope.RegisterName("DisplayControls", c83);
 				crt.DisplayControls = c83;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c83, "DisplayControls");
@@ -945,7 +945,7 @@ namespace CalculatorApp
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetHeadingLevel(c83, global::Windows.UI.Xaml.Automation.Peers.AutomationHeadingLevel.Level1);
 				c83.CreationComplete();
 			}
-			internal void cvg(global::CalculatorApp.Controls.CalculatorButton c84) {
+			internal void Apply_piButton(global::CalculatorApp.Controls.CalculatorButton c84) {
 				nameScope.RegisterName("piButton", c84);
 				crt.piButton = c84;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c84, "piButton");
@@ -958,7 +958,7 @@ namespace CalculatorApp
 				crt._component_35 = c84;
 				c84.CreationComplete();
 			}
-			internal void cvh(global::CalculatorApp.Controls.CalculatorButton c85) {
+			internal void Apply_factorialButton(global::CalculatorApp.Controls.CalculatorButton c85) {
 				nameScope.RegisterName("factorialButton", c85);
 				crt.factorialButton = c85;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c85, "factorialButton");
@@ -971,7 +971,7 @@ namespace CalculatorApp
 				crt._component_36 = c85;
 				c85.CreationComplete();
 			}
-			internal void cvi(global::CalculatorApp.Controls.CalculatorButton c86) {
+			internal void Apply_negateButton(global::CalculatorApp.Controls.CalculatorButton c86) {
 				nameScope.RegisterName("negateButton", c86);
 				crt.negateButton = c86;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c86, "negateButton");
@@ -981,11 +981,11 @@ namespace CalculatorApp
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c86, "negateButton");
 				nameScope.RegisterName("", c86);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c86,global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("negateButton/[using:Windows/UI/Xaml/Automation]AutomationProperties/Name"));
-				((global::Uno.UI.Controls.BindableView)c86).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, new global::Windows.UI.Xaml.Data.Binding{Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay}.Apply(crv ?? (crv = (global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, crt, ___ctx => (___ctx as global::CalculatorApp.CalculatorScientificOperators)?.Model.IsNegateEnabled, null, "Model.IsNegateEnabled"))));
+				((global::Uno.UI.Controls.BindableView)c86).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, new global::Windows.UI.Xaml.Data.Binding{Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay}.Apply(negateButton_IsEnabled_XBind ?? (negateButton_IsEnabled_XBind = (global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, crt, ___ctx => (___ctx as global::CalculatorApp.CalculatorScientificOperators)?.Model.IsNegateEnabled, null, "Model.IsNegateEnabled"))));
 				crt._component_37 = c86;
 				c86.CreationComplete();
 			}
-			internal void cvk(global::CalculatorApp.Controls.CalculatorButton c87) {
+			internal void Apply_openParenthesisButton(global::CalculatorApp.Controls.CalculatorButton c87) {
 				nameScope.RegisterName("openParenthesisButton", c87);
 				crt.openParenthesisButton = c87;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c87, "openParenthesisButton");
@@ -994,11 +994,11 @@ namespace CalculatorApp
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c87, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ParenthesisCalcButtonStyle", isThemeResourceExtension: false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c87, "openParenthesisButton");
 				((global::Uno.UI.Controls.BindableView)c87).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, new global::Windows.UI.Xaml.Data.Binding{Path = (global::Windows.UI.Xaml.PropertyPath)"LeftParenthesisAutomationName"});
-				((global::Uno.UI.Controls.BindableView)c87).SetBinding(global::Windows.UI.Xaml.FrameworkElement.TagProperty, new global::Windows.UI.Xaml.Data.Binding{Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay, Converter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic<global::Windows.UI.Xaml.Data.IValueConverter>("ZeroToEmptyStringConverter", global::Calculator.Droid.GlobalStaticResources.__ParseContext_)}.Apply(crw ?? (crw = (global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, crt, ___ctx => (___ctx as global::CalculatorApp.CalculatorScientificOperators)?.Model.OpenParenthesisCount, null, "Model.OpenParenthesisCount"))));
+				((global::Uno.UI.Controls.BindableView)c87).SetBinding(global::Windows.UI.Xaml.FrameworkElement.TagProperty, new global::Windows.UI.Xaml.Data.Binding{Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay, Converter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic<global::Windows.UI.Xaml.Data.IValueConverter>("ZeroToEmptyStringConverter", global::Calculator.Droid.GlobalStaticResources.__ParseContext_)}.Apply(openParenthesisButton_Tag_XBind ?? (openParenthesisButton_Tag_XBind = (global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, crt, ___ctx => (___ctx as global::CalculatorApp.CalculatorScientificOperators)?.Model.OpenParenthesisCount, null, "Model.OpenParenthesisCount"))));
 				crt._component_38 = c87;
 				c87.CreationComplete();
 			}
-			internal void cvm(global::CalculatorApp.Controls.CalculatorButton c88) {
+			internal void Apply_closeParenthesisButton(global::CalculatorApp.Controls.CalculatorButton c88) {
 				nameScope.RegisterName("closeParenthesisButton", c88);
 				crt.closeParenthesisButton = c88;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c88, "closeParenthesisButton");
@@ -1013,7 +1013,7 @@ namespace CalculatorApp
 			}
 
 
-			internal void cvs( global::Windows.UI.Xaml.VisualState visualState )
+			internal void Apply_Portrait( global::Windows.UI.Xaml.VisualState visualState )
 			{
 				nameScope.RegisterName("Portrait", (object)visualState);
 				crt.Portrait = visualState;
@@ -1071,7 +1071,7 @@ namespace CalculatorApp
 					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._plusButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
 					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._equalButtonSubject, "FontSize" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
 					visualState.Setters.Add( global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues( new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath( (object)crt._NumberPadSubject, "ButtonStyle" ), global::Uno.UI.ResourceResolver.ResolveResourceStatic<object>("NumericButtonStyle12", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ), "NumericButtonStyle12", global::Calculator.Droid.GlobalStaticResources.__ParseContext_) );
-					visualState.Storyboard = global::Calculator.Droid.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply( new global::Windows.UI.Xaml.Media.Animation.Storyboard(), csa != null ? csa : (csa = delegate( global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard )
+					visualState.Storyboard = global::Calculator.Droid.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply( new global::Windows.UI.Xaml.Media.Animation.Storyboard(), Portrait_StoryboardHandler != null ? Portrait_StoryboardHandler : (Portrait_StoryboardHandler = delegate( global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard )
 					{
 						global::Uno.UI.DataBinding.ManagedWeakReference Completed_WideLayout_Completed_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)crt).WeakReference;
 						storyboard.Completed += delegate( object WideLayout_Completed_sender , object WideLayout_Completed_e )
@@ -1082,7 +1082,7 @@ namespace CalculatorApp
 				} );
 			}
 
-			internal void cvu(global::Windows.UI.Xaml.VisualState wideLayoutState)
+			internal void Apply_WideL(global::Windows.UI.Xaml.VisualState wideLayoutState)
 			{
 				this.nameScope.RegisterName("WideL", wideLayoutState);
 				this.crt.WideL = wideLayoutState;
@@ -1158,7 +1158,7 @@ namespace CalculatorApp
 					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._plusButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_628_22_628_75__PlusButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_628_22_628_75__PlusButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
 					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._equalButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", out var __res_s_629_22_629_79__EqualButton_FontSize_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_629_22_629_79__EqualButton_FontSize_Setter : null), "CalcStandardOperatorCaptionSize", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
 					(wideLayoutState.Setters as global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._NumberPadSubject, "ButtonStyle"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle34", out var __res_s_630_22_630_93__NumberPad_ButtonStyle_Setter, context: global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? __res_s_630_22_630_93__NumberPad_ButtonStyle_Setter : null), "NumericButtonStyle34", global::Calculator.Droid.GlobalStaticResources.__ParseContext_));
-					wideLayoutState.Storyboard = global::Calculator.Droid.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(new global::Windows.UI.Xaml.Media.Animation.Storyboard(), csc ?? (csc = (global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard) => 
+					wideLayoutState.Storyboard = global::Calculator.Droid.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(new global::Windows.UI.Xaml.Media.Animation.Storyboard(), WideL_StoryboardHandler ?? (WideL_StoryboardHandler = (global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard) => 
 					{
 						var Completed_WideLayout_Completed_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.crt).WeakReference;
 						storyboard.Completed += delegate(object WideLayout_Completed_sender, object WideLayout_Completed_e)
@@ -1169,7 +1169,7 @@ namespace CalculatorApp
 				});
 			}
 
-			internal void cvw(Windows.UI.Xaml.VisualState state)
+			internal void Apply_WideMINI(Windows.UI.Xaml.VisualState state)
 			{
 				nameScope.RegisterName("WideMINI", state);
 				crt.WideMINI = state;
@@ -1210,7 +1210,7 @@ namespace CalculatorApp
 					state.Storyboard = storyboard;
 				});
 			}
-			internal void cvy(Windows.UI.Xaml.VisualState state)
+			internal void Apply_Fill640x800(Windows.UI.Xaml.VisualState state)
 			{
 				nameScope.RegisterName("Fill640x800", state);
 				crt.Fill640x800 = state;
@@ -1233,7 +1233,7 @@ namespace CalculatorApp
 					state.Storyboard = storyboard;
 				});
 			}
-			internal void cwa(Windows.UI.Xaml.VisualState state)
+			internal void Apply_Fill640x528(Windows.UI.Xaml.VisualState state)
 			{
 				nameScope.RegisterName("Fill640x528", state);
 				crt.Fill640x528 = state;
@@ -1245,7 +1245,7 @@ namespace CalculatorApp
 					state.Storyboard = storyboard;
 				});
 			}
-			internal void cwc(Windows.UI.Xaml.VisualState state)
+			internal void Apply_Snap320x800(Windows.UI.Xaml.VisualState state)
 			{
 				nameScope.RegisterName("Snap320x800", state);
 				crt.Snap320x800 = state;
@@ -1268,13 +1268,13 @@ namespace CalculatorApp
 					state.Storyboard = storyboard;
 				});
 			}
-			internal void cwe(Windows.UI.Xaml.AdaptiveTrigger trigger)
+			internal void Apply_MinSizeLayoutTrigger(Windows.UI.Xaml.AdaptiveTrigger trigger)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(trigger, global::Windows.UI.Xaml.AdaptiveTrigger.MinWindowHeightProperty, "AppMinWindowHeight", false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(trigger, global::Windows.UI.Xaml.AdaptiveTrigger.MinWindowWidthProperty, "AppMinWindowWidth", false, global::Calculator.Droid.GlobalStaticResources.__ParseContext_);
 				crt._component_41 = trigger;
 			}
-			internal void cwf(Windows.UI.Xaml.VisualState state)
+			internal void Apply_MinSizeLayout(Windows.UI.Xaml.VisualState state)
 			{
 				nameScope.RegisterName("MinSizeLayout", state);
 				crt.MinSizeLayout = state;
@@ -1287,7 +1287,7 @@ namespace CalculatorApp
 				});
 			}
 
-			internal void cwh(global::Windows.UI.Xaml.VisualState visualState)
+			internal void Apply_DefaultLayout(global::Windows.UI.Xaml.VisualState visualState)
 			{
 				nameScope.RegisterName("DefaultLayout", (visualState));
 				crt.DefaultLayout = visualState;
@@ -1299,7 +1299,7 @@ namespace CalculatorApp
 					var smallStyle = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CaptionToggleButtonSmallStyle", out resource, global::Calculator.Droid.GlobalStaticResources.__ParseContext_) ? resource : null;
 					visualState.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this.crt._shiftButtonSubject, "Style"), smallStyle));
 					#region visualState Storyboard initializations
-					visualState.Storyboard = global::Calculator.Droid.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(new global::Windows.UI.Xaml.Media.Animation.Storyboard(), csq ?? (csq = (storyboard) =>
+					visualState.Storyboard = global::Calculator.Droid.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(new global::Windows.UI.Xaml.Media.Animation.Storyboard(), DefaultLayout_StoryboardHandler ?? (DefaultLayout_StoryboardHandler = (storyboard) =>
 					{
 						var Completed_ShortLayout_Completed_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.crt).WeakReference;
 						storyboard.Completed += (ShortLayout_Completed_sender, ShortLayout_Completed_e) =>
@@ -1312,54 +1312,54 @@ namespace CalculatorApp
 				});
 			}
 
-			internal void cwj(global::Windows.UI.Xaml.VisualStateGroup group)
+			internal void Apply_SizeLayouts(global::Windows.UI.Xaml.VisualStateGroup group)
 			{
 				nameScope.RegisterName("SizeLayouts", (group));
 				crt.SizeLayouts = group;
 			}
 
-			internal void cwk(global::CalculatorApp.CalculatorScientificOperators root)
+			internal void Apply_ControlRoot(global::CalculatorApp.CalculatorScientificOperators root)
 			{
 				nameScope.RegisterName("ControlRoot", (root));
 				crt.ControlRoot = root;
 				((FrameworkElement)root).CreationComplete();
 			}
 
-			internal void cwl(global::Windows.UI.Xaml.DependencyObject sender, object args)
+			internal void OnLoading(global::Windows.UI.Xaml.DependencyObject sender, object args)
 			{
 				this.crt.Bindings.Update();
 				this.crt.Bindings.UpdateResources();
 			}
 		}
 
-		private sealed class im
+		private sealed class ShiftButtonHandlers
 		{
 			public ManagedWeakReference Checked_shiftButton_Check_That;
 			public ManagedWeakReference IsEnabledChanged_shiftButton_IsEnabledChanged_That;
 			public ManagedWeakReference Unchecked_shiftButton_Check_That;
 
-			internal void cwm(object shiftButton_Check_sender, global::Windows.UI.Xaml.RoutedEventArgs shiftButton_Check_e)
+			internal void Checked_shiftButton_Check(object shiftButton_Check_sender, global::Windows.UI.Xaml.RoutedEventArgs shiftButton_Check_e)
 			{
 				(Checked_shiftButton_Check_That.Target as global::CalculatorApp.CalculatorScientificOperators)?.shiftButton_Check(shiftButton_Check_sender, shiftButton_Check_e);
 			}
 
-			internal void cwn(object shiftButton_IsEnabledChanged_sender, global::Windows.UI.Xaml.DependencyPropertyChangedEventArgs shiftButton_IsEnabledChanged_e)
+			internal void IsEnabledChanged_shiftButton_IsEnabledChanged(object shiftButton_IsEnabledChanged_sender, global::Windows.UI.Xaml.DependencyPropertyChangedEventArgs shiftButton_IsEnabledChanged_e)
 			{
 				(IsEnabledChanged_shiftButton_IsEnabledChanged_That.Target as global::CalculatorApp.CalculatorScientificOperators)?.shiftButton_IsEnabledChanged(shiftButton_IsEnabledChanged_sender, shiftButton_IsEnabledChanged_e);
 			}
 
-			internal void cwo(object shiftButton_Check_sender, global::Windows.UI.Xaml.RoutedEventArgs shiftButton_Check_e)
+			internal void Unchecked_shiftButton_Check(object shiftButton_Check_sender, global::Windows.UI.Xaml.RoutedEventArgs shiftButton_Check_e)
 			{
 				(Unchecked_shiftButton_Check_That.Target as global::CalculatorApp.CalculatorScientificOperators)?.shiftButton_Check(shiftButton_Check_sender, shiftButton_Check_e);
 			}
 		}
 
-		private sealed class io
+		private sealed class ErrorLayoutScope
 		{
 			public global::Windows.UI.Xaml.VisualState c92;
-			public CalculatorScientificOperators.il cwp;
+			public CalculatorScientificOperators.InitializeComponentScope cwp;
 
-			internal void cwq()
+			internal void Build()
 			{
 				c92.Name = @"ErrorLayout";
 
@@ -1402,16 +1402,16 @@ namespace CalculatorApp
 			}
 		}
 
-		private sealed partial class ip
+		private sealed partial class VisualStateScope
 		{
 			public global::Windows.UI.Xaml.VisualState c95;
-			public CalculatorScientificOperators.il cwr;
+			public CalculatorScientificOperators.InitializeComponentScope cwr;
 		}
 
 		private sealed class VisualStateHolder
 		{
 			public Windows.UI.Xaml.VisualState State;
-			public CalculatorScientificOperators.il Owner;
+			public CalculatorScientificOperators.InitializeComponentScope Owner;
 		}
 
 		private global::Windows.UI.Xaml.Data.ElementNameSubject _R0Subject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
