@@ -9,7 +9,7 @@ namespace CalculatorApp.Converters
 	{
 		public object Convert(object value, Type targetType, object parameter, string language)
 		{
-			return value is int items && items == 0 ? Visibility.Visible : Visibility.Collapsed;
+			return value is int count && count == 0 ? Visibility.Visible : Visibility.Collapsed;
 		}
 
 		public object ConvertBack(object value, Type targetType, object parameter, string language)
@@ -23,7 +23,7 @@ namespace CalculatorApp.Converters
 	{
 		public object Convert(object value, Type targetType, object parameter, string language)
 		{
-			return value is int items && items == 0 ? Visibility.Collapsed : Visibility.Visible;
+			return value is int count && count == 0 ? Visibility.Collapsed : Visibility.Visible;
 		}
 
 		public object ConvertBack(object value, Type targetType, object parameter, string language)

@@ -36,7 +36,7 @@ namespace CalculatorApp
 
 		private void OnIsErrorVisualStateChanged(bool isError)
 		{
-			global::Windows.UI.Xaml.VisualStateManager.GoToState(this, isError ? "ErrorLayout" : "NoErrorLayout", false);
+			VisualStateManager.GoToState(this, isError ? "ErrorLayout" : "NoErrorLayout", false);
 		}
 
 		private void shiftButton_Check(object sender, RoutedEventArgs e) => SetOperatorRowVisibility();

@@ -35,11 +35,10 @@ public partial class HistoryList
 
 	void ListView_ItemClick(object sender, ItemClickEventArgs e)
 	{
-		var model = (HistoryViewModel)DataContext;
 		var item = (HistoryItemViewModel)e.ClickedItem;
 		if (item != null)
 		{
-			model.ShowItem(item);
+			Model.ShowItem(item);
 		}
 	}
 
