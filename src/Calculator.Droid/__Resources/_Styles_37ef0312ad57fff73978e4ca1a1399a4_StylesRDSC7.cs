@@ -2,11 +2,11 @@ namespace Calculator.Droid.__Resources {
     internal class _Styles_37ef0312ad57fff73978e4ca1a1399a4_StylesRDSC7 {
         public Android.Views.View Build(object __ResourceOwner_181) {
             Windows.UI.Xaml.NameScope nameScope = new Windows.UI.Xaml.NameScope();
-            Windows.UI.Xaml.Controls.Grid d = new Windows.UI.Xaml.Controls.Grid(){
+            Windows.UI.Xaml.Controls.Grid rootGrid = new Windows.UI.Xaml.Controls.Grid(){
                 IsParsing = true,
                 Name = "RootGrid"
             };
-            d.Children.Add(Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new Windows.UI.Xaml.Controls.ContentPresenter(){
+            rootGrid.Children.Add(Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new Windows.UI.Xaml.Controls.ContentPresenter(){
                 IsParsing = true,
                 Name = "ContentPresenter",
                 FontWeight = Windows.UI.Text.FontWeights.SemiBold
@@ -60,27 +60,24 @@ namespace Calculator.Droid.__Resources {
                 };
                 c141.CreationComplete();
             }));
-            Windows.UI.Xaml.Controls.Grid h = Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(d, c142 => {
+            Windows.UI.Xaml.Controls.Grid __rootInstance = Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(rootGrid, c142 => {
                 nameScope.RegisterName("RootGrid", c142);
                 RootGrid = c142;
                 c142.SetBinding(Windows.UI.Xaml.FrameworkElement.BackgroundProperty, new Windows.UI.Xaml.Data.Binding(){
                     Path = "Background",
                     RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
                 });
-                Windows.UI.Xaml.Controls.Grid a = c142;
-                Windows.UI.Xaml.VisualStateGroup[] i = new Windows.UI.Xaml.VisualStateGroup[1];
-                Windows.UI.Xaml.VisualStateGroup[] m = i;
-                int n = 0;
-                Windows.UI.Xaml.VisualStateGroup p = new Windows.UI.Xaml.VisualStateGroup(){
+                Windows.UI.Xaml.VisualStateGroup[] visualStateGroups = new Windows.UI.Xaml.VisualStateGroup[1];
+                Windows.UI.Xaml.VisualStateGroup commonStates = new Windows.UI.Xaml.VisualStateGroup(){
                     Name = "CommonStates"
                 };
-                p.States.Add(Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new Windows.UI.Xaml.VisualState(){
+                commonStates.States.Add(Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new Windows.UI.Xaml.VisualState(){
                     Name = "Normal"
                 }, c143 => {
                     nameScope.RegisterName("Normal", c143);
                     Normal = c143;
                 }));
-                p.States.Add(Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new Windows.UI.Xaml.VisualState(){
+                commonStates.States.Add(Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new Windows.UI.Xaml.VisualState(){
                     Name = "PointerOver"
                 }, c144 => {
                     nameScope.RegisterName("PointerOver", c144);
@@ -88,11 +85,11 @@ namespace Calculator.Droid.__Resources {
                     Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c144, () => {
                         c144.Name = "PointerOver";
                         c144.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "(Windows.UI.Xaml.Media:RevealBrush.State)"), "PointerOver"));
-                        c144.Setters.Add(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemAccentColor", out var RDSA2, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? RDSA2 : null), "SystemAccentColor", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
-                        c144.Setters.Add(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltAltHighBrush", out var RDSA3, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? RDSA3 : null), "SystemControlHighlightAltAltHighBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+                        c144.Setters.Add(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemAccentColor", out var pointerOverBackground, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? pointerOverBackground : null), "SystemAccentColor", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+                        c144.Setters.Add(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltAltHighBrush", out var pointerOverForeground, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? pointerOverForeground : null), "SystemControlHighlightAltAltHighBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                     });
                 }));
-                p.States.Add(Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new Windows.UI.Xaml.VisualState(){
+                commonStates.States.Add(Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new Windows.UI.Xaml.VisualState(){
                     Name = "Pressed"
                 }, c145 => {
                     nameScope.RegisterName("Pressed", c145);
@@ -100,35 +97,35 @@ namespace Calculator.Droid.__Resources {
                     Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c145, () => {
                         c145.Name = "Pressed";
                         c145.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "(Windows.UI.Xaml.Media:RevealBrush.State)"), "Pressed"));
-                        c145.Setters.Add(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AppControlHighlightAltListAccentHighRevealBackgroundBrush", out var RDSA5, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? RDSA5 : null), "AppControlHighlightAltListAccentHighRevealBackgroundBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
-                        c145.Setters.Add(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltAltHighBrush", out var RDSA6, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? RDSA6 : null), "SystemControlHighlightAltAltHighBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+                        c145.Setters.Add(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AppControlHighlightAltListAccentHighRevealBackgroundBrush", out var pressedBackground, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? pressedBackground : null), "AppControlHighlightAltListAccentHighRevealBackgroundBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+                        c145.Setters.Add(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltAltHighBrush", out var pressedForeground, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? pressedForeground : null), "SystemControlHighlightAltAltHighBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                     });
                 }));
-                p.States.Add(Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new Windows.UI.Xaml.VisualState(){
+                commonStates.States.Add(Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new Windows.UI.Xaml.VisualState(){
                     Name = "Disabled"
                 }, c146 => {
                     nameScope.RegisterName("Disabled", c146);
                     Disabled = c146;
                     Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c146, () => {
                         c146.Name = "Disabled";
-                        c146.Setters.Add(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlDisabledBaseLowBrush", out var RDSA7, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? RDSA7 : null), "SystemControlDisabledBaseLowBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+                        c146.Setters.Add(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlDisabledBaseLowBrush", out var disabledForeground, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? disabledForeground : null), "SystemControlDisabledBaseLowBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                         c146.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "BorderThickness"), "0"));
                     });
                 }));
-                m[n] = Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(p, c147 => {
+                visualStateGroups[0] = Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(commonStates, c147 => {
                     nameScope.RegisterName("CommonStates", c147);
                     CommonStates = c147;
                 });
-                Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(a, i);
+                Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c142, visualStateGroups);
                 c142.CreationComplete();
             });
-            Windows.UI.Xaml.DependencyObject c = h as Windows.UI.Xaml.DependencyObject;
-            if (c != null) {
-                Windows.UI.Xaml.NameScope.SetNameScope(c, nameScope);
-                Uno.UI.FrameworkElementHelper.AddObjectReference(c, this);
+            Windows.UI.Xaml.DependencyObject dependencyObject = __rootInstance as Windows.UI.Xaml.DependencyObject;
+            if (dependencyObject != null) {
+                Windows.UI.Xaml.NameScope.SetNameScope(dependencyObject, nameScope);
+                Uno.UI.FrameworkElementHelper.AddObjectReference(dependencyObject, this);
             }
 
-            return h;
+            return __rootInstance;
         }
 
         private Windows.UI.Xaml.Controls.ContentPresenter ContentPresenter {
