@@ -137,8 +137,7 @@ namespace Calculator.Droid.__Resources
 			Height = new global::Windows.UI.Xaml.GridLength(1D, global::Windows.UI.Xaml.GridUnitType.Auto)
 		});
 
-		global::Windows.UI.Xaml.Controls.UIElementCollection __Resource_185_Instance1_Children = __Resource_185_Instance1.Children;
-		__Resource_185_Instance1_Children.Add(
+		__Resource_185_Instance1.Children.Add(
 	global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 		
 		new global::Windows.UI.Xaml.Shapes.Rectangle() {
@@ -149,19 +148,19 @@ namespace Calculator.Droid.__Resources
 			VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom,
 			Opacity = 0D
 		}, new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler15(c => { nameScope.RegisterName("Carrot", c);
-Carrot = (Windows.UI.Xaml.Shapes.Rectangle)c;
+Carrot = c;
 global::Windows.UI.Xaml.Controls.Grid.SetRow(c, 1);
 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c, global::Windows.UI.Xaml.Shapes.Shape.FillProperty, "SystemControlHighlightAccentBrush", true, ParseContext);
  c.Loading += (obj, args) => global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(obj);
 c.CreationComplete(); })));
-		((global::Windows.UI.Xaml.Controls.Panel)__Resource_185_Instance1).Children.Add(
+		__Resource_185_Instance1.Children.Add(
 	global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 		
 		new global::Windows.UI.Xaml.Controls.ContentPresenter() {
 			IsParsing = true,
 			Name = "ContentPresenter"
 		}, new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler1(c => { nameScope.RegisterName("ContentPresenter", c);
-ContentPresenter = (Windows.UI.Xaml.Controls.ContentPresenter)c;
+ContentPresenter = c;
  c.SetBinding(Windows.UI.Xaml.Controls.ContentPresenter.MarginProperty,  new global::Windows.UI.Xaml.Data.Binding()
 		{ 
 			Path = "Padding",
@@ -216,18 +215,17 @@ global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(c, 
 		});
  c.Loading += (obj, args) => global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(obj);
 c.CreationComplete(); })));
-		global::Windows.UI.Xaml.Controls.Grid Styles_37ef0312ad57fff73978e4ca1a1399a4 = 
+		global::Windows.UI.Xaml.Controls.Grid __rootInstance = 
 	global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 		__Resource_185_Instance1
 	, new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler2(c => { nameScope.RegisterName("RootGrid", c);
-RootGrid = (Windows.UI.Xaml.Controls.Grid)c;
+RootGrid = c;
  c.SetBinding(Windows.UI.Xaml.FrameworkElement.BackgroundProperty,  new global::Windows.UI.Xaml.Data.Binding()
 		{ 
 			Path = "Background",
 			RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 		});
-global::Windows.UI.Xaml.Controls.Grid __rootInstance = c;
-Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(__rootInstance, new Windows.UI.Xaml.VisualStateGroup[] {
+Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c, new Windows.UI.Xaml.VisualStateGroup[] {
 	global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 		new global::Windows.UI.Xaml.VisualStateGroup() {
 			Name = "Layout",
@@ -245,7 +243,7 @@ global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(trigger, global:
 						}
 					},
 					new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("MinSizeLayout", state);
-MinSizeLayout = (Windows.UI.Xaml.VisualState)state;
+MinSizeLayout = state;
 })),
 				global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 					new global::Windows.UI.Xaml.VisualState() {
@@ -260,12 +258,12 @@ MinSizeLayout = (Windows.UI.Xaml.VisualState)state;
 						}
 					},
 					new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("DefaultLayout", state);
-DefaultLayout = (Windows.UI.Xaml.VisualState)state;
+DefaultLayout = state;
 }))
 			}
 		},
 		new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler6(group => { nameScope.RegisterName("Layout", group);
-Layout = (Windows.UI.Xaml.VisualStateGroup)group;
+Layout = group;
 })),
 	global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 		new global::Windows.UI.Xaml.VisualStateGroup() {
@@ -276,14 +274,14 @@ Layout = (Windows.UI.Xaml.VisualStateGroup)group;
 						Name = "Normal"
 					},
 					new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("Normal", state);
-Normal = (Windows.UI.Xaml.VisualState)state;
+Normal = state;
 })),
 				global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(
 					new global::Windows.UI.Xaml.VisualState() {
 						Name = "PointerOver"
 					},
 					new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("PointerOver", state);
-PointerOver = (Windows.UI.Xaml.VisualState)state;
+PointerOver = state;
 		global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 		{ 
 			state.Name = "PointerOver";
@@ -297,7 +295,7 @@ state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml
 						Name = "Pressed"
 					},
 					new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("Pressed", state);
-Pressed = (Windows.UI.Xaml.VisualState)state;
+Pressed = state;
 		global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 		{ 
 			state.Name = "Pressed";
@@ -311,7 +309,7 @@ state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml
 						Name = "Disabled"
 					},
 					new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("Disabled", state);
-Disabled = (Windows.UI.Xaml.VisualState)state;
+Disabled = state;
 		global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 		{ 
 			state.Name = "Disabled";
@@ -324,7 +322,7 @@ state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml
 						Name = "Checked"
 					},
 					new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("Checked", state);
-Checked = (Windows.UI.Xaml.VisualState)state;
+Checked = state;
 		global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 		{ 
 			state.Name = "Checked";
@@ -338,7 +336,7 @@ state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml
 						Name = "CheckedPointerOver"
 					},
 					new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("CheckedPointerOver", state);
-CheckedPointerOver = (Windows.UI.Xaml.VisualState)state;
+CheckedPointerOver = state;
 		global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 		{ 
 			state.Name = "CheckedPointerOver";
@@ -353,7 +351,7 @@ state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml
 						Name = "CheckedPressed"
 					},
 					new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("CheckedPressed", state);
-CheckedPressed = (Windows.UI.Xaml.VisualState)state;
+CheckedPressed = state;
 		global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 		{ 
 			state.Name = "CheckedPressed";
@@ -368,7 +366,7 @@ state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml
 						Name = "CheckedDisabled"
 					},
 					new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4(state => { nameScope.RegisterName("CheckedDisabled", state);
-CheckedDisabled = (Windows.UI.Xaml.VisualState)state;
+CheckedDisabled = state;
 		global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 		{ 
 			state.Name = "CheckedDisabled";
@@ -381,19 +379,19 @@ state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml
 			}
 		},
 		new global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler6(group => { nameScope.RegisterName("CommonStates", group);
-CommonStates = (Windows.UI.Xaml.VisualStateGroup)group;
+CommonStates = group;
 }))
 });
 c.CreationComplete();
 }));
 
-if (Styles_37ef0312ad57fff73978e4ca1a1399a4 is global::Windows.UI.Xaml.DependencyObject dependencyObject)
+if (__rootInstance is global::Windows.UI.Xaml.DependencyObject dependencyObject)
 { 
 	global::Windows.UI.Xaml.NameScope.SetNameScope(dependencyObject, nameScope);
 	global::Uno.UI.FrameworkElementHelper.AddObjectReference(dependencyObject, this);
 }
 
-return Styles_37ef0312ad57fff73978e4ca1a1399a4;
+return __rootInstance;
 		}
 	}
 }
