@@ -56,12 +56,11 @@ namespace Calculator.Droid.__Resources
 				}
 			};
 
-			var that = global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(__that, c =>
+			var __rootInstance = global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(__that, c =>
 			{
 				__nameScopeBuilder.RegisterName("RootGrid", c);
 				this.RootGrid = c;
 				c.SetBinding(Windows.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Windows.UI.Xaml.Data.Binding{ Path = "Background", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-				var that = c;
 
 				Windows.UI.Xaml.VisualStateGroup[] __visualStates = new Windows.UI.Xaml.VisualStateGroup[1];
 				__visualStates[0] =
@@ -160,16 +159,16 @@ namespace Calculator.Droid.__Resources
 					})
 					;
 				});
-				global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(that, __visualStates);
+				global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c, __visualStates);
 				c.CreationComplete();
 			});
 
-			if (that is global::Windows.UI.Xaml.DependencyObject d)
+			if (__rootInstance is global::Windows.UI.Xaml.DependencyObject __rootObject)
 			{
-				global::Windows.UI.Xaml.NameScope.SetNameScope(d, __nameScopeBuilder);
-				global::Uno.UI.FrameworkElementHelper.AddObjectReference(d, this);
+				global::Windows.UI.Xaml.NameScope.SetNameScope(__rootObject, __nameScopeBuilder);
+				global::Uno.UI.FrameworkElementHelper.AddObjectReference(__rootObject, this);
 			}
-			return that;
+			return __rootInstance;
 		}
 		private global::Windows.UI.Xaml.Data.ElementNameSubject _ContentPresenterSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
 		private global::Windows.UI.Xaml.Controls.ContentPresenter ContentPresenter
