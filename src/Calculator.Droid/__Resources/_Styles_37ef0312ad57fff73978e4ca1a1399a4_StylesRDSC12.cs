@@ -22,8 +22,8 @@ namespace Calculator.Droid.__Resources
 	{
 		public global::Android.Views.View Build(global::System.Object __ResourceOwner_187)
 		{
-			global::Windows.UI.Xaml.NameScope _18_229_ns = new global::Windows.UI.Xaml.NameScope();
-			global::Windows.UI.Xaml.Controls.Grid _37ef0312ad57fff73978e4ca1a1399a4_StylesRDSC12SC13_Instance24 = new global::Windows.UI.Xaml.Controls.Grid(){
+			global::Windows.UI.Xaml.NameScope __nameScope = new global::Windows.UI.Xaml.NameScope();
+			global::Windows.UI.Xaml.Controls.Grid rootGrid = new global::Windows.UI.Xaml.Controls.Grid(){
 IsParsing = true,
 Name = @"RootGrid",
 Children = {global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter(){
@@ -33,7 +33,7 @@ ContentTemplate = new global::Windows.UI.Xaml.DataTemplate(__ResourceOwner_187, 
 return new _Styles_37ef0312ad57fff73978e4ca1a1399a4_CalculatorDroid__Resources_Styles_37ef0312ad57fff73978e4ca1a1399a4_StylesRDSC12StylesRDSC14().Build(__owner);
 })),
 }, (c197 =>{
-				_18_229_ns.RegisterName(@"ContentPresenter", c197);
+				__nameScope.RegisterName(@"ContentPresenter", c197);
 				ContentPresenter = c197;
 				c197.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.PaddingProperty, new global::Windows.UI.Xaml.Data.Binding{
 Path = "Padding",
@@ -65,10 +65,10 @@ RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows
 				c197.CreationComplete();
 return;
 			}))}};
-			global::Windows.UI.Xaml.Controls.Grid __rootInstance = global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(_37ef0312ad57fff73978e4ca1a1399a4_StylesRDSC12SC13_Instance24, (c198 =>
+			global::Windows.UI.Xaml.Controls.Grid __rootInstance = global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(rootGrid, (c198 =>
 {
 				{
-					_18_229_ns.RegisterName(@"RootGrid", c198);
+					__nameScope.RegisterName(@"RootGrid", c198);
 					RootGrid = c198;
 				}
 				c198.SetBinding(global::Windows.UI.Xaml.Controls.Grid.BackgroundProperty, new global::Windows.UI.Xaml.Data.Binding{
@@ -80,53 +80,53 @@ Name = @"CommonStates",
 States = {global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState(){
 Name = @"Normal",
 }, (c199 =>{
-				_18_229_ns.RegisterName(@"Normal", c199);
+				__nameScope.RegisterName(@"Normal", c199);
 				Normal = c199;
 return;
 			})), global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState(){
 Name = @"PointerOver",
 }, (c200 =>{
-				_18_229_ns.RegisterName(@"PointerOver", c200);
+				__nameScope.RegisterName(@"PointerOver", c200);
 				PointerOver = c200;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c200
 				, () => 
 				{
 					c200.Name = "PointerOver";
 					c200.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "(Windows.UI.Xaml.Media:RevealBrush.State)"), "PointerOver"));
-					c200.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListLowBrush", out var __res_in_c200_3048_33_c200_32_setter_86, global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __res_in_c200_3048_33_c200_32_setter_86 : null), "SystemControlHighlightListLowBrush", context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
-					c200.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", out var __res_in_c200_3393_33_c200_32_setter_243, global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __res_in_c200_3393_33_c200_32_setter_243 : null), "SystemControlHighlightAltBaseHighBrush", context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+					c200.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListLowBrush", out var __pointerOverBackground, global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __pointerOverBackground : null), "SystemControlHighlightListLowBrush", context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+					c200.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", out var __pointerOverForeground, global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __pointerOverForeground : null), "SystemControlHighlightAltBaseHighBrush", context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
 				});
 return;
 			})), global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState(){
 Name = @"Pressed",
 }, (c201 =>{
-				_18_229_ns.RegisterName(@"Pressed", c201);
+				__nameScope.RegisterName(@"Pressed", c201);
 				Pressed = c201;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c201
 				, () => 
 				{
 					c201.Name = "Pressed";
 					c201.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "(Windows.UI.Xaml.Media:RevealBrush.State)"), "Pressed"));
-					c201.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListMediumBrush", out var __res_in_c201_4055_33_c201_32_setter_86, global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __res_in_c201_4055_33_c201_32_setter_86 : null), "SystemControlHighlightListMediumBrush", context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
-					c201.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", out var __res_in_c201_4400_33_c201_32_setter_243, global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __res_in_c201_4400_33_c201_32_setter_243 : null), "SystemControlHighlightAltBaseHighBrush", context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+					c201.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListMediumBrush", out var __pressedBackground, global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __pressedBackground : null), "SystemControlHighlightListMediumBrush", context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+					c201.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", out var __pressedForeground, global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __pressedForeground : null), "SystemControlHighlightAltBaseHighBrush", context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
 				});
 return;
 			})), global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState(){
 Name = @"Disabled",
 }, (c202 =>{
-				_18_229_ns.RegisterName(@"Disabled", c202);
+				__nameScope.RegisterName(@"Disabled", c202);
 				Disabled = c202;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c202
 				, () => 
 				{
 					c202.Name = "Disabled";
-					c202.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlDisabledBaseLowBrush", out var __res_in_c202_4783_33_c202_32_setter_84, global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __res_in_c202_4783_33_c202_32_setter_84 : null), "SystemControlDisabledBaseLowBrush", context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+					c202.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlDisabledBaseLowBrush", out var __disabledForeground, global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? __disabledForeground : null), "SystemControlDisabledBaseLowBrush", context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
 					c202.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "BorderThickness"), "0"));
 				});
 return;
 			}))},
 }, (c203 =>{
-				_18_229_ns.RegisterName(@"CommonStates", c203);
+				__nameScope.RegisterName(@"CommonStates", c203);
 				CommonStates = c203;
 return;
 			}))});
@@ -134,7 +134,7 @@ return;
 			}));
 			if (__rootInstance is global::Windows.UI.Xaml.DependencyObject __rootObject)
 			{
-				global::Windows.UI.Xaml.NameScope.SetNameScope(__rootObject, _18_229_ns);
+				global::Windows.UI.Xaml.NameScope.SetNameScope(__rootObject, __nameScope);
 				global::Uno.UI.FrameworkElementHelper.AddObjectReference(__rootObject, this);
 			}
 			return __rootInstance;
@@ -230,8 +230,8 @@ return;
 		{
 			public global::Android.Views.View Build(global::System.Object __ResourceOwner_188)
 			{
-				global::Windows.UI.Xaml.NameScope _18_627_ns = new global::Windows.UI.Xaml.NameScope();
-				global::Windows.UI.Xaml.Controls.PathIcon _37ef0312ad57fff73978e4ca1a1399a4_CalculatorDroid__Resources_Styles_37ef0312ad57fff73978e4ca1a1399a4_StylesRDSC12StylesRDSC14SC15_XamlApply = global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.Controls.PathIcon(){
+				global::Windows.UI.Xaml.NameScope __nameScope = new global::Windows.UI.Xaml.NameScope();
+				global::Windows.UI.Xaml.Controls.PathIcon __rootInstance = global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.Controls.PathIcon(){
 IsParsing = true,
 }, (c204 =>{
 					global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(c204, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
@@ -239,12 +239,12 @@ IsParsing = true,
 					c204.CreationComplete();
 return;
 				}));
-				if (_37ef0312ad57fff73978e4ca1a1399a4_CalculatorDroid__Resources_Styles_37ef0312ad57fff73978e4ca1a1399a4_StylesRDSC12StylesRDSC14SC15_XamlApply is global::Windows.UI.Xaml.DependencyObject __rootObject)
+				if (__rootInstance is global::Windows.UI.Xaml.DependencyObject __rootObject)
 				{
-					global::Windows.UI.Xaml.NameScope.SetNameScope(__rootObject, _18_627_ns);
+					global::Windows.UI.Xaml.NameScope.SetNameScope(__rootObject, __nameScope);
 					global::Uno.UI.FrameworkElementHelper.AddObjectReference(__rootObject, this);
 				}
-return _37ef0312ad57fff73978e4ca1a1399a4_CalculatorDroid__Resources_Styles_37ef0312ad57fff73978e4ca1a1399a4_StylesRDSC12StylesRDSC14SC15_XamlApply;
+return __rootInstance;
 			}
 			public _Styles_37ef0312ad57fff73978e4ca1a1399a4_CalculatorDroid__Resources_Styles_37ef0312ad57fff73978e4ca1a1399a4_StylesRDSC12StylesRDSC14()
 			{
