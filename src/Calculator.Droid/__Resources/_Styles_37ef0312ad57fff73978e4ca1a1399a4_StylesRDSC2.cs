@@ -37,57 +37,57 @@ namespace Calculator.Droid.__Resources
 				ContentPresenter = __ContentPresenter_1;
 				__ContentPresenter_1.SetBinding(Windows.UI.Xaml.FrameworkElement.MarginProperty, new Windows.UI.Xaml.Data.Binding
 				{
-					Path = (Windows.UI.Xaml.PropertyPath)"Padding",
+					Path = "Padding",
 					RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 				}
 				);
 				__ContentPresenter_1.SetBinding(Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, new Windows.UI.Xaml.Data.Binding
 				{
-					Path = (Windows.UI.Xaml.PropertyPath)"HorizontalAlignment",
+					Path = "HorizontalAlignment",
 					RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 				}
 				);
 				__ContentPresenter_1.SetBinding(Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, new Windows.UI.Xaml.Data.Binding
 				{
-					Path = (Windows.UI.Xaml.PropertyPath)"VerticalAlignment",
+					Path = "VerticalAlignment",
 					RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 				}
 				);
 				__ContentPresenter_1.SetBinding(Windows.UI.Xaml.Controls.ContentPresenter.HorizontalContentAlignmentProperty, new Windows.UI.Xaml.Data.Binding
 				{
-					Path = (Windows.UI.Xaml.PropertyPath)"HorizontalContentAlignment",
+					Path = "HorizontalContentAlignment",
 					RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 				}
 				);
 				__ContentPresenter_1.SetBinding(Windows.UI.Xaml.Controls.ContentPresenter.VerticalContentAlignmentProperty, new Windows.UI.Xaml.Data.Binding
 				{
-					Path = (Windows.UI.Xaml.PropertyPath)"VerticalContentAlignment",
+					Path = "VerticalContentAlignment",
 					RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 				}
 				);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__ContentPresenter_1, Windows.UI.Xaml.Controls.ContentPresenter.BorderBrushProperty, "AppControlForegroundTransparentRevealBorderBrush", isThemeResourceExtension: true,context: (global::Windows.UI.Xaml.IDependencyObjectStoreProvider)global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__ContentPresenter_1, Windows.UI.Xaml.Controls.ContentPresenter.BorderBrushProperty, "AppControlForegroundTransparentRevealBorderBrush", isThemeResourceExtension: true,context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_);
 				__ContentPresenter_1.SetBinding(Windows.UI.Xaml.Controls.ContentPresenter.BorderThicknessProperty, new Windows.UI.Xaml.Data.Binding
 				{
-					Path = (Windows.UI.Xaml.PropertyPath)"BorderThickness",
+					Path = "BorderThickness",
 					RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 				}
 				);
 				Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(__ContentPresenter_1, Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
 				__ContentPresenter_1.SetBinding(Windows.UI.Xaml.Controls.ContentPresenter.ContentProperty, new Windows.UI.Xaml.Data.Binding
 				{
-					Path = (Windows.UI.Xaml.PropertyPath)"Content",
+					Path = "Content",
 					RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 				}
 				);
 				__ContentPresenter_1.SetBinding(Windows.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new Windows.UI.Xaml.Data.Binding
 				{
-					Path = (Windows.UI.Xaml.PropertyPath)"ContentTemplate",
+					Path = "ContentTemplate",
 					RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 				}
 				);
 				__ContentPresenter_1.SetBinding(Windows.UI.Xaml.Controls.ContentPresenter.ContentTransitionsProperty, new Windows.UI.Xaml.Data.Binding
 				{
-					Path = (Windows.UI.Xaml.PropertyPath)"ContentTransitions",
+					Path = "ContentTransitions",
 					RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 				}
 				);
@@ -101,7 +101,7 @@ namespace Calculator.Droid.__Resources
 				RootGrid = __RootGrid_2;
 				__RootGrid_2.SetBinding(Windows.UI.Xaml.Controls.Grid.BackgroundProperty, new Windows.UI.Xaml.Data.Binding
 				{
-					Path = (Windows.UI.Xaml.PropertyPath)"Background",
+					Path = "Background",
 					RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 				}
 				);
@@ -144,16 +144,16 @@ namespace Calculator.Droid.__Resources
 					{
 						__PointerOver_8.Name = "PointerOver";
 						__PointerOver_8.Setters.Add(
-							new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, (Windows.UI.Xaml.PropertyPath)"(Windows.UI.Xaml.Media:RevealBrush.State)"), "PointerOver")
+							new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "(Windows.UI.Xaml.Media:RevealBrush.State)"), "PointerOver")
 							);
 						__PointerOver_8.Setters.Add(
-							new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, (Windows.UI.Xaml.PropertyPath)"Background"),
-								global::Uno.UI.ResourceResolver.ResolveResourceStatic("AccentHoverBackgroundColorBrush", typeof(Windows.UI.Xaml.Media.SolidColorBrush), context: (global::Windows.UI.Xaml.IDependencyObjectStoreProvider)global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ?? null)
+							new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"),
+								global::Uno.UI.ResourceResolver.ResolveResourceStatic("AccentHoverBackgroundColorBrush", typeof(Windows.UI.Xaml.Media.SolidColorBrush), context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_))
 							);
 						__PointerOver_8.Setters.Add(
-							new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, (Windows.UI.Xaml.PropertyPath)"(Windows.UI.Xaml.Controls:ContentPresenter.Foreground)"),
-								global::Uno.UI.ResourceResolver.ResolveResourceStatic("AccentHoverForegroundColorBrush", typeof(Windows.UI.Xaml.Media.SolidColorBrush), context: (global::Windows.UI.Xaml.IDependencyObjectStoreProvider)global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ?? null)
-							.ApplyThemeResourceUpdateValues(key:"AccentHoverForegroundColorBrush", context: (global::Windows.UI.Xaml.IDependencyObjectStoreProvider)global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
+							new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "(Windows.UI.Xaml.Controls:ContentPresenter.Foreground)"),
+								global::Uno.UI.ResourceResolver.ResolveResourceStatic("AccentHoverForegroundColorBrush", typeof(Windows.UI.Xaml.Media.SolidColorBrush), context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_))
+							.ApplyThemeResourceUpdateValues(key:"AccentHoverForegroundColorBrush", context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
 						);
 					}
 					);
@@ -171,16 +171,16 @@ namespace Calculator.Droid.__Resources
 					{
 						__Pressed_9.Name = "Pressed";
 						__Pressed_9.Setters.Add(
-							new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, (Windows.UI.Xaml.PropertyPath)"(Windows.UI.Xaml.Media:RevealBrush.State)"), "Pressed")
+							new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "(Windows.UI.Xaml.Media:RevealBrush.State)"), "Pressed")
 							);
 						__Pressed_9.Setters.Add(
-							new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, (Windows.UI.Xaml.PropertyPath)"Background"),
-								global::Uno.UI.ResourceResolver.ResolveResourceStatic("AccentPressBackgroundColorBrush", typeof(Windows.UI.Xaml.Media.SolidColorBrush), context: (global::Windows.UI.Xaml.IDependencyObjectStoreProvider)global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ?? null)
+							new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"),
+								global::Uno.UI.ResourceResolver.ResolveResourceStatic("AccentPressBackgroundColorBrush", typeof(Windows.UI.Xaml.Media.SolidColorBrush), context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_))
 							);
 						__Pressed_9.Setters.Add(
-							new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, (Windows.UI.Xaml.PropertyPath)"(Windows.UI.Xaml.Controls:ContentPresenter.Foreground)"),
-								global::Uno.UI.ResourceResolver.ResolveResourceStatic("AccentHoverForegroundColorBrush", typeof(Windows.UI.Xaml.Media.SolidColorBrush), context: (global::Windows.UI.Xaml.IDependencyObjectStoreProvider)global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ?? null)
-							.ApplyThemeResourceUpdateValues(key:"AccentHoverForegroundColorBrush", context: (global::Windows.UI.Xaml.IDependencyObjectStoreProvider)global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
+							new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "(Windows.UI.Xaml.Controls:ContentPresenter.Foreground)"),
+								global::Uno.UI.ResourceResolver.ResolveResourceStatic("AccentHoverForegroundColorBrush", typeof(Windows.UI.Xaml.Media.SolidColorBrush), context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_))
+							.ApplyThemeResourceUpdateValues(key:"AccentHoverForegroundColorBrush", context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
 						);
 					}
 					);
@@ -198,12 +198,12 @@ namespace Calculator.Droid.__Resources
 					{
 						__Disabled_10.Name = "Disabled";
 						__Disabled_10.Setters.Add(
-							new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, (Windows.UI.Xaml.PropertyPath)"Foreground"),
-								global::Uno.UI.ResourceResolver.ResolveResourceStatic("SystemControlDisabledBaseLowBrush", typeof(Windows.UI.Xaml.Media.SolidColorBrush), context: (global::Windows.UI.Xaml.IDependencyObjectStoreProvider)global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ?? null)
-							.ApplyThemeResourceUpdateValues(key:"SystemControlDisabledBaseLowBrush", context: (global::Windows.UI.Xaml.IDependencyObjectStoreProvider)global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
+							new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"),
+								global::Uno.UI.ResourceResolver.ResolveResourceStatic("SystemControlDisabledBaseLowBrush", typeof(Windows.UI.Xaml.Media.SolidColorBrush), context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_))
+							.ApplyThemeResourceUpdateValues(key:"SystemControlDisabledBaseLowBrush", context: global::Calculator.Droid.GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
 						);
 						__Disabled_10.Setters.Add(
-							new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, (Windows.UI.Xaml.PropertyPath)"BorderThickness"), "0")
+							new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "BorderThickness"), "0")
 							);
 					}
 					);
