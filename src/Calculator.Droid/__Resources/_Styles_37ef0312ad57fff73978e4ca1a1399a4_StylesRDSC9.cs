@@ -20,24 +20,24 @@ namespace Calculator.Droid.__Resources {
             ,__that => {
             __nameScope.RegisterName("ContentPresenter", __that);
             ContentPresenter = __that;
-            ((global::Uno.UI.Controls.BindableView)(__that)).SetBinding(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Data.Binding() { Path="Padding", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
-            ((global::Uno.UI.Controls.BindableView)(__that)).SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.HorizontalContentAlignmentProperty, new global::Windows.UI.Xaml.Data.Binding() { Path="HorizontalContentAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
-            ((global::Uno.UI.Controls.BindableView)(__that)).SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.VerticalContentAlignmentProperty, new global::Windows.UI.Xaml.Data.Binding() { Path="VerticalContentAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+            __that.SetBinding(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Data.Binding() { Path="Padding", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+            __that.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.HorizontalContentAlignmentProperty, new global::Windows.UI.Xaml.Data.Binding() { Path="HorizontalContentAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+            __that.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.VerticalContentAlignmentProperty, new global::Windows.UI.Xaml.Data.Binding() { Path="VerticalContentAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
             (Uno.UI.ResourceResolverSingleton.Instance).ApplyResource(__that, global::Windows.UI.Xaml.Controls.ContentPresenter.BorderBrushProperty, "AppControlForegroundTransparentRevealBorderBrush", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_);
-            ((global::Uno.UI.Controls.BindableView)(__that)).SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.BorderThicknessProperty, new global::Windows.UI.Xaml.Data.Binding() { Path="BorderThickness", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
-            ((global::Uno.UI.Controls.BindableView)(__that)).SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.FontSizeProperty, new global::Windows.UI.Xaml.Data.Binding() { Path="FontSize", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+            __that.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.BorderThicknessProperty, new global::Windows.UI.Xaml.Data.Binding() { Path="BorderThickness", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+            __that.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.FontSizeProperty, new global::Windows.UI.Xaml.Data.Binding() { Path="FontSize", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
             global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(__that, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
-            ((global::Uno.UI.Controls.BindableView)(__that)).SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Windows.UI.Xaml.Data.Binding() { Path="Content", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
-            ((global::Uno.UI.Controls.BindableView)(__that)).SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Windows.UI.Xaml.Data.Binding() { Path="ContentTemplate", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
-            ((global::Uno.UI.Controls.BindableView)(__that)).SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentTransitionsProperty, new global::Windows.UI.Xaml.Data.Binding() { Path="ContentTransitions", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
-            ((global::Windows.UI.Xaml.FrameworkElement)(__that)).Loading += (s, e) => global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(s);
-            ((global::Windows.UI.Xaml.FrameworkElement)__that).CreationComplete();
+            __that.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Windows.UI.Xaml.Data.Binding() { Path="Content", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+            __that.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Windows.UI.Xaml.Data.Binding() { Path="ContentTemplate", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+            __that.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentTransitionsProperty, new global::Windows.UI.Xaml.Data.Binding() { Path="ContentTransitions", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+            __that.Loading += (s, e) => global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(s);
+            __that.CreationComplete();
             })
 );
             var __this = global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(__that, __that => {
             __nameScope.RegisterName("RootGrid", __that);
             RootGrid = __that;
-            ((global::Uno.UI.Controls.BindableView)(__that)).SetBinding(global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Windows.UI.Xaml.Data.Binding() { Path="Background", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+            __that.SetBinding(global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Windows.UI.Xaml.Data.Binding() { Path="Background", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
             global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(__that, new global::Windows.UI.Xaml.VisualStateGroup[] {global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup()
             {
                 Name = "CommonStates",
@@ -61,8 +61,8 @@ namespace Calculator.Droid.__Resources {
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__that, () => {
                     __that.Name = "PointerOver";
                     __that.Setters.Add(new global::Windows.UI.Xaml.Setter(){Target = new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "(Windows.UI.Xaml.Media:RevealBrush.State)"), Value = "PointerOver" });
-                    __that.Setters.Add((global::Windows.UI.Xaml.Setter)global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter() { Target = new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"), Value = ResolveStaticResource("AppControlHoverButtonFaceBrush") }, "AppControlHoverButtonFaceBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
-                    __that.Setters.Add((global::Windows.UI.Xaml.Setter)global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter() { Target = new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), Value = ResolveStaticResource("SystemControlHighlightAltBaseHighBrush") }, "SystemControlHighlightAltBaseHighBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+                    __that.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter() { Target = new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"), Value = ResolveStaticResource("AppControlHoverButtonFaceBrush") }, "AppControlHoverButtonFaceBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+                    __that.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter() { Target = new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), Value = ResolveStaticResource("SystemControlHighlightAltBaseHighBrush") }, "SystemControlHighlightAltBaseHighBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                     });
                     })
 ,
@@ -76,8 +76,8 @@ namespace Calculator.Droid.__Resources {
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__that, () => {
                     __that.Name = "Pressed";
                     __that.Setters.Add(new global::Windows.UI.Xaml.Setter(){Target = new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "(Windows.UI.Xaml.Media:RevealBrush.State)"), Value = "Pressed" });
-                    __that.Setters.Add((global::Windows.UI.Xaml.Setter)global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter() { Target = new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"), Value = ResolveStaticResource("AppControlPressedButtonFaceBrush") }, "AppControlPressedButtonFaceBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
-                    __that.Setters.Add((global::Windows.UI.Xaml.Setter)global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter() { Target = new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), Value = ResolveStaticResource("SystemControlHighlightAltBaseHighBrush") }, "SystemControlHighlightAltBaseHighBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+                    __that.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter() { Target = new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"), Value = ResolveStaticResource("AppControlPressedButtonFaceBrush") }, "AppControlPressedButtonFaceBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+                    __that.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter() { Target = new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), Value = ResolveStaticResource("SystemControlHighlightAltBaseHighBrush") }, "SystemControlHighlightAltBaseHighBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                     });
                     })
 ,
@@ -90,7 +90,7 @@ namespace Calculator.Droid.__Resources {
                     Disabled = __that;
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__that, () => {
                     __that.Name = "Disabled";
-                    __that.Setters.Add((global::Windows.UI.Xaml.Setter)global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter() { Target = new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), Value = ResolveStaticResource("SystemControlDisabledBaseLowBrush") }, "SystemControlDisabledBaseLowBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+                    __that.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter() { Target = new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"), Value = ResolveStaticResource("SystemControlDisabledBaseLowBrush") }, "SystemControlDisabledBaseLowBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                     __that.Setters.Add(new global::Windows.UI.Xaml.Setter(){Target = new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "BorderThickness"), Value = "0" });
                     });
                     })
@@ -103,7 +103,7 @@ namespace Calculator.Droid.__Resources {
                 CommonStates = __that;
             })
             });
-            ((global::Windows.UI.Xaml.FrameworkElement)__that).CreationComplete();
+            __that.CreationComplete();
             })
 ;
             global::Windows.UI.Xaml.DependencyObject __rootDO = __this as global::Windows.UI.Xaml.DependencyObject;
