@@ -27,7 +27,7 @@ namespace Calculator.Droid.__Resources
 
 					(global::Windows.UI.Xaml.Controls.ContentPresenter c190) =>
 					{
-						__nameScope.RegisterName("ContentPresenter", (object)c190);
+						__nameScope.RegisterName("ContentPresenter", c190);
 						ContentPresenter = c190;
 						c190.SetBinding(
 							global::Windows.UI.Xaml.Controls.ContentPresenter.PaddingProperty,
@@ -74,7 +74,7 @@ namespace Calculator.Droid.__Resources
 
 			(global::Windows.UI.Xaml.Controls.Grid c191) =>
 			{
-				__nameScope.RegisterName("RootGrid", (object)c191);
+				__nameScope.RegisterName("RootGrid", c191);
 				RootGrid = c191;
 				c191.SetBinding(
 					global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty,
@@ -97,7 +97,7 @@ namespace Calculator.Droid.__Resources
 							,
 							(global::Windows.UI.Xaml.VisualState c192) =>
 							{
-								__nameScope.RegisterName("Normal", (object)c192);
+								__nameScope.RegisterName("Normal", c192);
 								Normal = c192;
 							}
 
@@ -111,7 +111,7 @@ namespace Calculator.Droid.__Resources
 							,
 							(global::Windows.UI.Xaml.VisualState c193) =>
 							{
-								__nameScope.RegisterName("PointerOver", (object)c193);
+								__nameScope.RegisterName("PointerOver", c193);
 								PointerOver = c193;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c193, () =>
 								{
@@ -155,7 +155,7 @@ namespace Calculator.Droid.__Resources
 							,
 							(global::Windows.UI.Xaml.VisualState c194) =>
 							{
-								__nameScope.RegisterName("Pressed", (object)c194);
+								__nameScope.RegisterName("Pressed", c194);
 								Pressed = c194;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c194, () =>
 								{
@@ -199,7 +199,7 @@ namespace Calculator.Droid.__Resources
 							,
 							(global::Windows.UI.Xaml.VisualState c195) =>
 							{
-								__nameScope.RegisterName("Disabled", (object)c195);
+								__nameScope.RegisterName("Disabled", c195);
 								Disabled = c195;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c195, () =>
 								{
@@ -230,7 +230,7 @@ namespace Calculator.Droid.__Resources
 					,
 					(global::Windows.UI.Xaml.VisualStateGroup c196) =>
 					{
-						__nameScope.RegisterName("CommonStates", (object)c196);
+						__nameScope.RegisterName("CommonStates", c196);
 						CommonStates = c196;
 					}
 

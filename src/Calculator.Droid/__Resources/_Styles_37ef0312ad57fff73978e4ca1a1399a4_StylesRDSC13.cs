@@ -33,7 +33,7 @@ namespace Calculator.Droid.__Resources
 						Fill = global::Windows.UI.Xaml.SolidColorBrushHelper.Transparent,
 						Opacity = 0d,
 						IsHitTestVisible = false,
-					}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler15)(borderBackground =>
+					}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((borderBackground =>
 					{
 						nameScope.RegisterName("BorderBackground", borderBackground);
 						this.BorderBackground = borderBackground;
@@ -50,7 +50,7 @@ namespace Calculator.Droid.__Resources
 						Name = "ContentPresenterGrid",
 						Margin = new global::Windows.UI.Xaml.Thickness(0d, 0d, 0d, 0d),
 						Background = global::Windows.UI.Xaml.SolidColorBrushHelper.Transparent,
-						RenderTransform = new global::Windows.UI.Xaml.Media.TranslateTransform().Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler17)(translateTransform =>
+						RenderTransform = new global::Windows.UI.Xaml.Media.TranslateTransform().Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((translateTransform =>
 						{
 							nameScope.RegisterName("ContentPresenterTranslateTransform", translateTransform);
 							this.ContentPresenterTranslateTransform = translateTransform;
@@ -61,7 +61,7 @@ namespace Calculator.Droid.__Resources
 							{
 								IsParsing = true,
 								Name = "ContentPresenter"
-							}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler1)(contentPresenter =>
+							}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((contentPresenter =>
 							{
 								nameScope.RegisterName("ContentPresenter", contentPresenter);
 								this.ContentPresenter = contentPresenter;
@@ -98,14 +98,14 @@ namespace Calculator.Droid.__Resources
 								contentPresenter.CreationComplete();
 							}))
 						}
-					}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler2)(contentPresenterGrid =>
+					}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((contentPresenterGrid =>
 					{
 						nameScope.RegisterName("ContentPresenterGrid", contentPresenterGrid);
 						this.ContentPresenterGrid = contentPresenterGrid;
 						contentPresenterGrid.CreationComplete();
 					}))
 				}
-			}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler2)(contentBorder =>
+			}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((contentBorder =>
 			{
 				nameScope.RegisterName("ContentBorder", contentBorder);
 				this.ContentBorder = contentBorder;
@@ -135,12 +135,12 @@ namespace Calculator.Droid.__Resources
 							{
 								From = "Pressed",
 								To = "Normal"
-							}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler3)(pressedToNormal =>
+							}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((pressedToNormal =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(pressedToNormal, new System.Action(() =>
 								{
 									var storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
-									storyboard.Children.Add(new global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation().Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler18)(pointerUp =>
+									storyboard.Children.Add(new global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation().Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((pointerUp =>
 									{
 										global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(pointerUp, "ContentPresenter");
 										global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(pointerUp, this._ContentPresenterSubject);
@@ -152,12 +152,12 @@ namespace Calculator.Droid.__Resources
 							{
 								From = "Pressed",
 								To = "PointerOverSelected"
-							}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler3)(pressedToPointerOverSelected =>
+							}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((pressedToPointerOverSelected =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(pressedToPointerOverSelected, new System.Action(() =>
 								{
 									var storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
-									storyboard.Children.Add(new global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation().Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler18)(pointerUp =>
+									storyboard.Children.Add(new global::Windows.UI.Xaml.Media.Animation.PointerUpThemeAnimation().Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((pointerUp =>
 									{
 										global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(pointerUp, "ContentPresenter");
 										global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(pointerUp, this._ContentPresenterSubject);
@@ -171,7 +171,7 @@ namespace Calculator.Droid.__Resources
 							new global::Windows.UI.Xaml.VisualState
 							{
 								Name = "Normal"
-							}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4)(normal =>
+							}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((normal =>
 							{
 								nameScope.RegisterName("Normal", normal);
 								this.Normal = normal;
@@ -179,38 +179,38 @@ namespace Calculator.Droid.__Resources
 							new global::Windows.UI.Xaml.VisualState
 							{
 								Name = "PointerOver"
-							}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4)(pointerOver =>
+							}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((pointerOver =>
 							{
 								nameScope.RegisterName("PointerOver", pointerOver);
 								this.PointerOver = pointerOver;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(pointerOver, new System.Action(() =>
 								{
 									pointerOver.Name = "PointerOver";
-									pointerOver.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._ContentPresenterSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", out var foregroundResource, context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? foregroundResource ?? null : null), "SystemControlHighlightAltBaseHighBrush", context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+									pointerOver.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._ContentPresenterSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", out var foregroundResource, context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? foregroundResource : null), "SystemControlHighlightAltBaseHighBrush", context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
 									pointerOver.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._BorderBackgroundSubject, "Opacity"), "1"));
-									pointerOver.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._BorderBackgroundSubject, "Fill"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListLowBrush", out var fillResource, context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? fillResource ?? null : null), "SystemControlHighlightListLowBrush", context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
-									pointerOver.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._BorderBackgroundSubject, "Stroke"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListLowBrush", out var strokeResource, context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? strokeResource ?? null : null), "SystemControlHighlightListLowBrush", context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+									pointerOver.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._BorderBackgroundSubject, "Fill"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListLowBrush", out var fillResource, context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? fillResource : null), "SystemControlHighlightListLowBrush", context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+									pointerOver.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._BorderBackgroundSubject, "Stroke"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListLowBrush", out var strokeResource, context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? strokeResource : null), "SystemControlHighlightListLowBrush", context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
 								}));
 							})),
 							new global::Windows.UI.Xaml.VisualState
 							{
 								Name = "Pressed"
-							}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4)(pressed =>
+							}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((pressed =>
 							{
 								nameScope.RegisterName("Pressed", pressed);
 								this.Pressed = pressed;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(pressed, new System.Action(() =>
 								{
 									pressed.Name = "Pressed";
-									pressed.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._ContentPresenterSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", out var foregroundResource, context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? foregroundResource ?? null : null), "SystemControlHighlightAltBaseHighBrush", context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+									pressed.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._ContentPresenterSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", out var foregroundResource, context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? foregroundResource : null), "SystemControlHighlightAltBaseHighBrush", context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
 									pressed.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._BorderBackgroundSubject, "Opacity"), "1"));
-									pressed.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._BorderBackgroundSubject, "Fill"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListMediumBrush", out var fillResource, context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? fillResource ?? null : null), "SystemControlHighlightListMediumBrush", context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
-									pressed.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._BorderBackgroundSubject, "Stroke"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListMediumBrush", out var strokeResource, context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? strokeResource ?? null : null), "SystemControlHighlightListMediumBrush", context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+									pressed.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._BorderBackgroundSubject, "Fill"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListMediumBrush", out var fillResource, context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? fillResource : null), "SystemControlHighlightListMediumBrush", context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
+									pressed.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._BorderBackgroundSubject, "Stroke"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListMediumBrush", out var strokeResource, context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_) ? strokeResource : null), "SystemControlHighlightListMediumBrush", context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
 									var storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
 									storyboard.Children.Add(new global::Windows.UI.Xaml.Media.Animation.PointerDownThemeAnimation
 									{
 										TargetName = "ContentPresenter"
-									}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler19)(pointerDown =>
+									}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((pointerDown =>
 									{
 										global::Windows.UI.Xaml.NameScope.SetNameScope(pointerDown, nameScope);
 									})));
@@ -220,7 +220,7 @@ namespace Calculator.Droid.__Resources
 							new global::Windows.UI.Xaml.VisualState
 							{
 								Name = "Selected"
-							}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4)(selected =>
+							}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((selected =>
 							{
 								nameScope.RegisterName("Selected", selected);
 								this.Selected = selected;
@@ -228,7 +228,7 @@ namespace Calculator.Droid.__Resources
 							new global::Windows.UI.Xaml.VisualState
 							{
 								Name = "PointerOverSelected"
-							}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4)(pointerOverSelected =>
+							}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((pointerOverSelected =>
 							{
 								nameScope.RegisterName("PointerOverSelected", pointerOverSelected);
 								this.PointerOverSelected = pointerOverSelected;
@@ -236,13 +236,13 @@ namespace Calculator.Droid.__Resources
 							new global::Windows.UI.Xaml.VisualState
 							{
 								Name = "PressedSelected"
-							}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler4)(pressedSelected =>
+							}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((pressedSelected =>
 							{
 								nameScope.RegisterName("PressedSelected", pressedSelected);
 								this.PressedSelected = pressedSelected;
 							}))
 						}
-					}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.XamlApplyHandler6)(commonStates =>
+					}.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply((commonStates =>
 					{
 						nameScope.RegisterName("CommonStates", commonStates);
 						this.CommonStates = commonStates;
