@@ -26,49 +26,49 @@ namespace Calculator.Droid.__Resources {
                         nameScope.RegisterName("ContentPresenter", c149);
                         this.ContentPresenter = c149;
                         c149.SetBinding(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Data.Binding() {
-                                    Path = (global::Windows.UI.Xaml.PropertyPath) "Padding",
+                                    Path = "Padding",
                                     RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
                                 });
                         c149.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, new global::Windows.UI.Xaml.Data.Binding() {
-                                    Path = (global::Windows.UI.Xaml.PropertyPath) "HorizontalAlignment",
+                                    Path = "HorizontalAlignment",
                                     RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
                                 });
                         c149.SetBinding(global::Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, new global::Windows.UI.Xaml.Data.Binding() {
-                                    Path = (global::Windows.UI.Xaml.PropertyPath) "VerticalAlignment",
+                                    Path = "VerticalAlignment",
                                     RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
                                 });
                         c149.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.HorizontalContentAlignmentProperty, new global::Windows.UI.Xaml.Data.Binding() {
-                                    Path = (global::Windows.UI.Xaml.PropertyPath) "HorizontalContentAlignment",
+                                    Path = "HorizontalContentAlignment",
                                     RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
                                 });
                         c149.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.VerticalContentAlignmentProperty, new global::Windows.UI.Xaml.Data.Binding() {
-                                    Path = (global::Windows.UI.Xaml.PropertyPath) "VerticalContentAlignment",
+                                    Path = "VerticalContentAlignment",
                                     RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
                                 });
                         c149.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ForegroundProperty, new global::Windows.UI.Xaml.Data.Binding() {
-                                    Path = (global::Windows.UI.Xaml.PropertyPath) "Foreground",
+                                    Path = "Foreground",
                                     RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
                                 });
                         Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c149, global::Windows.UI.Xaml.Controls.ContentPresenter.BorderBrushProperty, "AppControlForegroundTransparentRevealBorderBrush", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_);
                         c149.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.BorderThicknessProperty, new global::Windows.UI.Xaml.Data.Binding() {
-                                    Path = (global::Windows.UI.Xaml.PropertyPath) "BorderThickness",
+                                    Path = "BorderThickness",
                                     RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
                                 });
                         c149.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.FontSizeProperty, new global::Windows.UI.Xaml.Data.Binding() {
-                                    Path = (global::Windows.UI.Xaml.PropertyPath) "FontSize",
+                                    Path = "FontSize",
                                     RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
                                 });
                         global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(c149, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
                         c149.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Windows.UI.Xaml.Data.Binding() {
-                                    Path = (global::Windows.UI.Xaml.PropertyPath) "Content",
+                                    Path = "Content",
                                     RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
                                 });
                         c149.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Windows.UI.Xaml.Data.Binding() {
-                                    Path = (global::Windows.UI.Xaml.PropertyPath) "ContentTemplate",
+                                    Path = "ContentTemplate",
                                     RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
                                 });
                         c149.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentTransitionsProperty, new global::Windows.UI.Xaml.Data.Binding() {
-                                    Path = (global::Windows.UI.Xaml.PropertyPath) "ContentTransitions",
+                                    Path = "ContentTransitions",
                                     RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
                                 });
                         c149.Loading += (obj, args) => global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(obj);
@@ -78,7 +78,7 @@ namespace Calculator.Droid.__Resources {
                         nameScope.RegisterName("RootGrid", c150);
                         this.RootGrid = c150;
                         c150.SetBinding(global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Windows.UI.Xaml.Data.Binding() {
-                                    Path = (global::Windows.UI.Xaml.PropertyPath) "Background",
+                                    Path = "Background",
                                     RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
                                 });
                         global::Windows.UI.Xaml.VisualStateGroup[] @__rdInstance1358 = new global::Windows.UI.Xaml.VisualStateGroup[2];
@@ -102,13 +102,13 @@ namespace Calculator.Droid.__Resources {
                                                 c152.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._ContentPresenterSubject, new global::Windows.UI.Xaml.PropertyPath("Foreground")),
                                                             (
                                                                 Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", out var thisValue224, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
-                                                                    ? (global::System.Object)thisValue224 : null
+                                                                    ? thisValue224 : null
                                                             )).ApplyThemeResourceUpdateValues("SystemControlHighlightAltBaseHighBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                                                 c152.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._RootGridSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Media:RevealBrush.State)")), @"PointerOver"));
                                                 c152.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._RootGridSubject, new global::Windows.UI.Xaml.PropertyPath("Background")),
                                                             (
                                                                 Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AppControlHoverButtonFaceBrush", out var thisValue225, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
-                                                                    ? (global::System.Object)thisValue225 : null
+                                                                    ? thisValue225 : null
                                                             )).ApplyThemeResourceUpdateValues("AppControlHoverButtonFaceBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                                             });
                                 }));
@@ -122,13 +122,13 @@ namespace Calculator.Droid.__Resources {
                                                 c153.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._ContentPresenterSubject, new global::Windows.UI.Xaml.PropertyPath("Foreground")),
                                                             (
                                                                 Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", out var thisValue226, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
-                                                                    ? (global::System.Object)thisValue226 : null
+                                                                    ? thisValue226 : null
                                                             )).ApplyThemeResourceUpdateValues("SystemControlHighlightAltBaseHighBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                                                 c153.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._RootGridSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Media:RevealBrush.State)")), @"Pressed"));
                                                 c153.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._RootGridSubject, new global::Windows.UI.Xaml.PropertyPath("Background")),
                                                             (
                                                                 Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AppControlPressedButtonFaceBrush", out var thisValue227, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
-                                                                    ? (global::System.Object)thisValue227 : null
+                                                                    ? thisValue227 : null
                                                             )).ApplyThemeResourceUpdateValues("AppControlPressedButtonFaceBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                                             });
                                 }));
@@ -142,7 +142,7 @@ namespace Calculator.Droid.__Resources {
                                                 c154.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._ContentPresenterSubject, new global::Windows.UI.Xaml.PropertyPath("Foreground")),
                                                             (
                                                                 Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlDisabledBaseLowBrush", out var thisValue228, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
-                                                                    ? (global::System.Object)thisValue228 : null
+                                                                    ? thisValue228 : null
                                                             )).ApplyThemeResourceUpdateValues("SystemControlDisabledBaseLowBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                                                 c154.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._ContentPresenterSubject, new global::Windows.UI.Xaml.PropertyPath("BorderThickness")), @"0"));
                                             });
@@ -157,17 +157,17 @@ namespace Calculator.Droid.__Resources {
                                                 c155.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._ContentPresenterSubject, new global::Windows.UI.Xaml.PropertyPath("Foreground")),
                                                             (
                                                                 Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", out var thisValue229, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
-                                                                    ? (global::System.Object)thisValue229 : null
+                                                                    ? thisValue229 : null
                                                             )).ApplyThemeResourceUpdateValues("SystemControlHighlightAltBaseHighBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                                                 c155.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._SelectionBorderSubject, new global::Windows.UI.Xaml.PropertyPath("Background")),
                                                             (
                                                                 Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightTransparentBrush", out var thisValue230, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
-                                                                    ? (global::System.Object)thisValue230 : null
+                                                                    ? thisValue230 : null
                                                             )).ApplyThemeResourceUpdateValues("SystemControlHighlightTransparentBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                                                 c155.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._SelectionBorderSubject, new global::Windows.UI.Xaml.PropertyPath("BorderBrush")),
                                                             (
                                                                 Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAccentBrush", out var thisValue231, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
-                                                                    ? (global::System.Object)thisValue231 : null
+                                                                    ? thisValue231 : null
                                                             )).ApplyThemeResourceUpdateValues("SystemControlHighlightAccentBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                                             });
                                 }));
@@ -181,23 +181,23 @@ namespace Calculator.Droid.__Resources {
                                                 c156.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._ContentPresenterSubject, new global::Windows.UI.Xaml.PropertyPath("Foreground")),
                                                             (
                                                                 Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", out var thisValue232, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
-                                                                    ? (global::System.Object)thisValue232 : null
+                                                                    ? thisValue232 : null
                                                             )).ApplyThemeResourceUpdateValues("SystemControlHighlightAltBaseHighBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                                                 c156.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._RootGridSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Media:RevealBrush.State)")), @"PointerOver"));
                                                 c156.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._RootGridSubject, new global::Windows.UI.Xaml.PropertyPath("Background")),
                                                             (
                                                                 Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AppControlHoverButtonFaceBrush", out var thisValue233, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
-                                                                    ? (global::System.Object)thisValue233 : null
+                                                                    ? thisValue233 : null
                                                             )).ApplyThemeResourceUpdateValues("AppControlHoverButtonFaceBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                                                 c156.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._SelectionBorderSubject, new global::Windows.UI.Xaml.PropertyPath("Background")),
                                                             (
                                                                 Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightTransparentBrush", out var thisValue234, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
-                                                                    ? (global::System.Object)thisValue234 : null
+                                                                    ? thisValue234 : null
                                                             )).ApplyThemeResourceUpdateValues("SystemControlHighlightTransparentBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                                                 c156.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._SelectionBorderSubject, new global::Windows.UI.Xaml.PropertyPath("BorderBrush")),
                                                             (
                                                                 Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAccentBrush", out var thisValue235, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
-                                                                    ? (global::System.Object)thisValue235 : null
+                                                                    ? thisValue235 : null
                                                             )).ApplyThemeResourceUpdateValues("SystemControlHighlightAccentBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                                             });
                                 }));
@@ -211,23 +211,23 @@ namespace Calculator.Droid.__Resources {
                                                 c157.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._ContentPresenterSubject, new global::Windows.UI.Xaml.PropertyPath("Foreground")),
                                                             (
                                                                 Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", out var thisValue236, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
-                                                                    ? (global::System.Object)thisValue236 : null
+                                                                    ? thisValue236 : null
                                                             )).ApplyThemeResourceUpdateValues("SystemControlHighlightAltBaseHighBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                                                 c157.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._RootGridSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Media:RevealBrush.State)")), @"Pressed"));
                                                 c157.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._RootGridSubject, new global::Windows.UI.Xaml.PropertyPath("Background")),
                                                             (
                                                                 Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AppControlPressedButtonFaceBrush", out var thisValue237, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
-                                                                    ? (global::System.Object)thisValue237 : null
+                                                                    ? thisValue237 : null
                                                             )).ApplyThemeResourceUpdateValues("AppControlPressedButtonFaceBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                                                 c157.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._SelectionBorderSubject, new global::Windows.UI.Xaml.PropertyPath("Background")),
                                                             (
                                                                 Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightTransparentBrush", out var thisValue238, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
-                                                                    ? (global::System.Object)thisValue238 : null
+                                                                    ? thisValue238 : null
                                                             )).ApplyThemeResourceUpdateValues("SystemControlHighlightTransparentBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                                                 c157.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._SelectionBorderSubject, new global::Windows.UI.Xaml.PropertyPath("BorderBrush")),
                                                             (
                                                                 Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAccentBrush", out var thisValue239, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
-                                                                    ? (global::System.Object)thisValue239 : null
+                                                                    ? thisValue239 : null
                                                             )).ApplyThemeResourceUpdateValues("SystemControlHighlightAccentBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                                             });
                                 }));
@@ -241,7 +241,7 @@ namespace Calculator.Droid.__Resources {
                                                 c158.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._ContentPresenterSubject, new global::Windows.UI.Xaml.PropertyPath("Foreground")),
                                                             (
                                                                 Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlDisabledBaseLowBrush", out var thisValue240, GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_)
-                                                                    ? (global::System.Object)thisValue240 : null
+                                                                    ? thisValue240 : null
                                                             )).ApplyThemeResourceUpdateValues("SystemControlDisabledBaseLowBrush", GlobalStaticResources.ResourceDictionarySingleton__18.Instance.__ParseContext_));
                                                 c158.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._ContentPresenterSubject, new global::Windows.UI.Xaml.PropertyPath("BorderThickness")), @"0"));
                                             });
@@ -287,7 +287,7 @@ namespace Calculator.Droid.__Resources {
                 global::Windows.UI.Xaml.NameScope.SetNameScope(@__rdDOT1376, nameScope);
                 Uno.UI.FrameworkElementHelper.AddObjectReference(@__rdDOT1376, this);
             }
-            return (Android.Views.View)@__rdInstance1357;
+            return @__rdInstance1357;
         }
         
         private global::Windows.UI.Xaml.Controls.Border SelectionBorder {
