@@ -56,7 +56,7 @@ namespace Calculator.Droid.__Resources
 
 			var commonStates = new global::Windows.UI.Xaml.VisualStateGroup(){Name="CommonStates"};
 			commonStates.Transitions.Add(new global::Windows.UI.Xaml.VisualTransition(){GeneratedDuration=new global::Windows.UI.Xaml.Duration(new System.TimeSpan(0L)/*0*/)});
-			commonStates.Transitions.Add(new global::Windows.UI.Xaml.VisualTransition(){From="Normal",To="KeyBoardEntry",GeneratedDuration=new global::Windows.UI.Xaml.Duration(new System.TimeSpan(10000L*100)/*100*/)});
+			commonStates.Transitions.Add(new global::Windows.UI.Xaml.VisualTransition(){From="Normal",To="KeyBoardEntry",GeneratedDuration=new global::Windows.UI.Xaml.Duration(new System.TimeSpan(System.TimeSpan.TicksPerMillisecond*100)/*100*/)});
 
 			var c61 = new global::Windows.UI.Xaml.VisualState(){Name="Normal"};
 			nameScope_1.RegisterName("Normal", c61);

@@ -125,14 +125,14 @@ namespace Calculator.Droid.__Resources
 					}
 				);
 				var commonStatesGroup = new global::Windows.UI.Xaml.VisualStateGroup() { Name = "CommonStates" };
-				((global::System.Collections.Generic.ICollection<global::Windows.UI.Xaml.VisualTransition>)commonStatesGroup.Transitions).Add(new global::Windows.UI.Xaml.VisualTransition(){ GeneratedDuration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0)) });
-				((global::System.Collections.Generic.ICollection<global::Windows.UI.Xaml.VisualTransition>)commonStatesGroup.Transitions).Add(new global::Windows.UI.Xaml.VisualTransition(){ From = "Normal",GeneratedDuration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(10000000 / 10)), To = "KeyBoardEntry" });
-				((global::System.Collections.Generic.ICollection<global::Windows.UI.Xaml.VisualState>)commonStatesGroup.States).Add(Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "Normal"},delegate(global::Windows.UI.Xaml.VisualState normalState)
+				commonStatesGroup.Transitions.Add(new global::Windows.UI.Xaml.VisualTransition(){ GeneratedDuration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0)) });
+				commonStatesGroup.Transitions.Add(new global::Windows.UI.Xaml.VisualTransition(){ From = "Normal",GeneratedDuration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(global::System.TimeSpan.TicksPerSecond / 10)), To = "KeyBoardEntry" });
+				commonStatesGroup.States.Add(Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "Normal"},delegate(global::Windows.UI.Xaml.VisualState normalState)
 				{
 					nameScope.RegisterName("Normal", normalState);
 					this.@Normal = normalState;
 				}));
-				((global::System.Collections.Generic.ICollection<global::Windows.UI.Xaml.VisualState>)commonStatesGroup.States).Add(Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "PointerOver"},delegate(global::Windows.UI.Xaml.VisualState pointerOverState)
+				commonStatesGroup.States.Add(Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "PointerOver"},delegate(global::Windows.UI.Xaml.VisualState pointerOverState)
 				{
 					nameScope.RegisterName("PointerOver", pointerOverState);
 					this.@PointerOver = pointerOverState;
@@ -197,7 +197,7 @@ namespace Calculator.Droid.__Resources
 					));
 					});
 				}));
-				((global::System.Collections.Generic.ICollection<global::Windows.UI.Xaml.VisualState>)commonStatesGroup.States).Add(Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "Pressed"},delegate(global::Windows.UI.Xaml.VisualState pressedState)
+				commonStatesGroup.States.Add(Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "Pressed"},delegate(global::Windows.UI.Xaml.VisualState pressedState)
 				{
 					nameScope.RegisterName("Pressed", pressedState);
 					this.@Pressed = pressedState;
@@ -262,7 +262,7 @@ namespace Calculator.Droid.__Resources
 					));
 					});
 				}));
-				((global::System.Collections.Generic.ICollection<global::Windows.UI.Xaml.VisualState>)commonStatesGroup.States).Add(Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "Disabled"},delegate(global::Windows.UI.Xaml.VisualState disabledState)
+				commonStatesGroup.States.Add(Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "Disabled"},delegate(global::Windows.UI.Xaml.VisualState disabledState)
 				{
 					nameScope.RegisterName("Disabled", disabledState);
 					this.@Disabled = disabledState;
@@ -292,7 +292,7 @@ namespace Calculator.Droid.__Resources
 					);
 					});
 				}));
-				((global::System.Collections.Generic.ICollection<global::Windows.UI.Xaml.VisualState>)commonStatesGroup.States).Add(Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "KeyBoardEntry"},delegate(global::Windows.UI.Xaml.VisualState keyBoardEntryState)
+				commonStatesGroup.States.Add(Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "KeyBoardEntry"},delegate(global::Windows.UI.Xaml.VisualState keyBoardEntryState)
 				{
 					nameScope.RegisterName("KeyBoardEntry", keyBoardEntryState);
 					this.@KeyBoardEntry = keyBoardEntryState;
