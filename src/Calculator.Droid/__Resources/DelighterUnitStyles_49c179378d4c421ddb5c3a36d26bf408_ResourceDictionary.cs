@@ -40,7 +40,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_11_2(object __ResourceOwner_1)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "👋"));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 3, 8, -3)));
 			return returnStyle_0;
@@ -48,7 +48,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_11_3(object __ResourceOwner_2)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "📄"));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 3, 8, -3)));
 			return returnStyle_0;
@@ -56,7 +56,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_11_4(object __ResourceOwner_3)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "⚽"));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 3, 10, -3)));
 			return returnStyle_0;
@@ -64,7 +64,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_11_5(object __ResourceOwner_4)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "🏰"));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 2, 10, -2)));
 			return returnStyle_0;
@@ -72,7 +72,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_11_6(object __ResourceOwner_5)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "💾"));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 3, 9, -3)));
 			return returnStyle_0;
@@ -80,7 +80,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_11_7(object __ResourceOwner_6)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "💿"));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 3, 9, -3)));
 			return returnStyle_0;
@@ -88,7 +88,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_11_8(object __ResourceOwner_7)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "📀"));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 3, 10, -3)));
 			return returnStyle_0;
@@ -96,7 +96,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_11_9(object __ResourceOwner_8)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "🔋"));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 3, 10, -3)));
 			return returnStyle_0;
@@ -104,21 +104,21 @@ namespace Calculator.Droid.__Resources
 		private object Get_11_10(object __ResourceOwner_9)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "🍌"));
 			return returnStyle_0;
 		}
 		private object Get_11_11(object __ResourceOwner_10)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "🍰"));
 			return returnStyle_0;
 		}
 		private object Get_11_12(object __ResourceOwner_11)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "📎"));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 3, 6, -3)));
 			return returnStyle_0;
@@ -126,13 +126,13 @@ namespace Calculator.Droid.__Resources
 		private object Get_11_13(object __ResourceOwner_12)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("Unit_118", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("Unit_118", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			return returnStyle_0;
 		}
 		private object Get_11_14(object __ResourceOwner_13)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "✈"));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 2, 8, -2)));
 			return returnStyle_0;
@@ -140,7 +140,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_11_15(object __ResourceOwner_14)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "💡"));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 3, 10, -3)));
 			return returnStyle_0;
@@ -148,7 +148,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_11_16(object __ResourceOwner_15)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "🐎"));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 3, 8, -2)));
 			return returnStyle_0;
@@ -156,7 +156,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_11_17(object __ResourceOwner_16)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "🚂"));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 2, 9, -2)));
 			return returnStyle_0;
@@ -164,7 +164,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_11_18(object __ResourceOwner_17)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "🐢"));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 2, 9, -2)));
 			return returnStyle_0;
@@ -172,13 +172,13 @@ namespace Calculator.Droid.__Resources
 		private object Get_11_19(object __ResourceOwner_18)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("Unit_109", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("Unit_109", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			return returnStyle_0;
 		}
 		private object Get_11_20(object __ResourceOwner_19)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "✈"));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 3, 8, -3)));
 			return returnStyle_0;
@@ -186,7 +186,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_11_21(object __ResourceOwner_20)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "☕"));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, -1, 8, 1)));
 			return returnStyle_0;
@@ -194,7 +194,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_11_22(object __ResourceOwner_21)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "🛀"));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 2, 10, -2)));
 			return returnStyle_0;
@@ -202,7 +202,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_11_23(object __ResourceOwner_22)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "🏊"));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 2, 8, -2)));
 			return returnStyle_0;
@@ -210,7 +210,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_11_24(object __ResourceOwner_23)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "❄"));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 3, 8, -3)));
 			return returnStyle_0;
@@ -218,14 +218,14 @@ namespace Calculator.Droid.__Resources
 		private object Get_11_25(object __ResourceOwner_24)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("Unit_99", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("Unit_99", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 3, 8, -3)));
 			return returnStyle_0;
 		}
 		private object Get_11_26(object __ResourceOwner_25)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "🐘"));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 2, 9, -2)));
 			return returnStyle_0;
@@ -233,7 +233,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_11_27(object __ResourceOwner_26)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("DelighterBaseStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "🐳"));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 1, 9, -1)));
 			return returnStyle_0;

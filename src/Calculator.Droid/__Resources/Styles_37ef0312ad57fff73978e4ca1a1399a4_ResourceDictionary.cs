@@ -51,56 +51,56 @@ namespace Calculator.Droid.__Resources
 		private object Get_18_21(object __ResourceOwner_78)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcButtonStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcButtonStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.FontWeightProperty, global::Windows.UI.Text.FontWeights.SemiBold));
 			return returnStyle_0;
 		}
 		private object Get_18_22(object __ResourceOwner_79)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.FontSizeProperty, 12d));
 			return returnStyle_0;
 		}
 		private object Get_18_23(object __ResourceOwner_80)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.FontSizeProperty, 18d));
 			return returnStyle_0;
 		}
 		private object Get_18_24(object __ResourceOwner_81)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.FontSizeProperty, 24d));
 			return returnStyle_0;
 		}
 		private object Get_18_25(object __ResourceOwner_82)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.FontSizeProperty, 28d));
 			return returnStyle_0;
 		}
 		private object Get_18_26(object __ResourceOwner_83)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.FontSizeProperty, 34d));
 			return returnStyle_0;
 		}
 		private object Get_18_27(object __ResourceOwner_84)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.FontSizeProperty, 46d));
 			return returnStyle_0;
 		}
 		private object Get_18_28(object __ResourceOwner_85)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcButtonStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcButtonStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "AppBackgroundAltMediumLowBrush", __ParseContext_), "AppBackgroundAltMediumLowBrush", __ParseContext_));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Windows.UI.Xaml.Controls.Control.ForegroundProperty, "SystemControlForegroundBaseHighBrush", __ParseContext_), "SystemControlForegroundBaseHighBrush", __ParseContext_));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Windows.UI.Xaml.Controls.Control.FontSizeProperty, "CalcOperatorCaptionSize", __ParseContext_, 0.0));
@@ -109,7 +109,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_18_29(object __ResourceOwner_86)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("OperatorButtonStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("OperatorButtonStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.FontWeightProperty, global::Windows.UI.Text.FontWeights.Bold));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.FontSizeProperty, 24d));
 			return returnStyle_0;
@@ -117,21 +117,21 @@ namespace Calculator.Droid.__Resources
 		private object Get_18_30(object __ResourceOwner_87)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("OperatorButtonStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("OperatorButtonStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Windows.UI.Xaml.Controls.Control.FontFamilyProperty, "CalculatorFontFamily", __ParseContext_));
 			return returnStyle_0;
 		}
 		private object Get_18_31(object __ResourceOwner_88)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("OperatorButtonStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("OperatorButtonStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.TemplateProperty, __ResourceOwner_88, (object __ResourceOwner_89) => new global::Windows.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_89, (__owner) => new global::Calculator.Droid.__Resources._Styles_37ef0312ad57fff73978e4ca1a1399a4_StylesRDSC1().Build(__owner))));
 			return returnStyle_0;
 		}
 		private object Get_18_32(object __ResourceOwner_90)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("SymbolOperatorButtonStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculatorButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("SymbolOperatorButtonStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.TemplateProperty, __ResourceOwner_90, (object __ResourceOwner_91) => new global::Windows.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_91, (__owner) => new global::Calculator.Droid.__Resources._Styles_37ef0312ad57fff73978e4ca1a1399a4_StylesRDSC2().Build(__owner))));
 			return returnStyle_0;
 		}
@@ -151,7 +151,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_18_34(object __ResourceOwner_93)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.ScrollViewer)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("ResultsScroller", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.ScrollViewer)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("ResultsScroller", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.ScrollViewer.HorizontalScrollModeProperty, global::Windows.UI.Xaml.Controls.ScrollMode.Disabled));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.ScrollViewer.HorizontalScrollBarVisibilityProperty, global::Windows.UI.Xaml.Controls.ScrollBarVisibility.Hidden));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.UIElement.IsHitTestVisibleProperty, true));
@@ -225,7 +225,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_18_39(object __ResourceOwner_102)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.Button)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("CaptionButtonStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.Button)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("CaptionButtonStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.HeightProperty, 28d));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.WidthProperty, 36d));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.IsTabStopProperty, false));
@@ -255,7 +255,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_18_41(object __ResourceOwner_106)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.Primitives.ToggleButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("CaptionToggleButtonStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.Primitives.ToggleButton)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("CaptionToggleButtonStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MinWidthProperty, 0d));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MinHeightProperty, 0d));
 			return returnStyle_0;
@@ -263,7 +263,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_18_42(object __ResourceOwner_107)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.Button)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("CaptionButtonStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.Button)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("CaptionButtonStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, global::Windows.UI.Xaml.HorizontalAlignment.Center));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MinWidthProperty, 80d));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.TemplateProperty, __ResourceOwner_107, (object __ResourceOwner_108) => new global::Windows.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_108, (__owner) => new global::Calculator.Droid.__Resources._Styles_37ef0312ad57fff73978e4ca1a1399a4_StylesRDSC9().Build(__owner))));
@@ -313,7 +313,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_18_45(object __ResourceOwner_113)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.Button)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("SquareIconButtonStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.Button)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("SquareIconButtonStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, global::Windows.UI.Xaml.VerticalAlignment.Top));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, global::Windows.UI.Xaml.HorizontalAlignment.Right));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.PaddingProperty, new global::Windows.UI.Xaml.Thickness(1, 0, -1, 0)));
@@ -322,7 +322,7 @@ namespace Calculator.Droid.__Resources
 		private object Get_18_46(object __ResourceOwner_114)
 		{
 			global::Windows.UI.Xaml.Style returnStyle_0;
-			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.Button)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("SquareIconButtonStyle", out var basedOn_0, (object)__ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
+			returnStyle_0 = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.Button)){BasedOn = ResourceResolverSingleton.Instance.ResolveResourceStatic("SquareIconButtonStyle", out var basedOn_0, __ParseContext_) ? basedOn_0 as global::Windows.UI.Xaml.Style : null};
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, global::Windows.UI.Xaml.VerticalAlignment.Center));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, global::Windows.UI.Xaml.HorizontalAlignment.Right));
 			((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)returnStyle_0.Setters).Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(0, 4, 0, 0)));
