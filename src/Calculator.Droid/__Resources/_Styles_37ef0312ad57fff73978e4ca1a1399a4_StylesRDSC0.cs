@@ -28,7 +28,7 @@ namespace Calculator.Droid.__Resources
 		public global::Android.Views.View Build(object __ResourceOwner_167)
 		{
 			var nameScope_1 = new NameScope();
-			var grid = new global::Windows.UI.Xaml.Controls.Grid(){IsParsing=true,Name="RootGrid"};
+			var c58 = new global::Windows.UI.Xaml.Controls.Grid(){IsParsing=true,Name="RootGrid"};
 
 			var c57 = new global::Windows.UI.Xaml.Controls.ContentPresenter(){IsParsing=true,Name="ContentPresenter"};
 			nameScope_1.RegisterName("ContentPresenter", c57);
@@ -47,9 +47,8 @@ namespace Calculator.Droid.__Resources
 			c57.Loading +=
 				(obj, args) => Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(obj);
 			c57.CreationComplete();
-			grid.Children.Add(c57);
+			c58.Children.Add(c57);
 
-			var c58 = grid;
 			nameScope_1.RegisterName("RootGrid", c58);
 			RootGrid = c58;
 			c58.SetBinding(global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, CreateTemplateBinding("Background"));

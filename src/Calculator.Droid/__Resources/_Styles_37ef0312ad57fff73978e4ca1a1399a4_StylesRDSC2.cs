@@ -105,7 +105,6 @@ namespace Calculator.Droid.__Resources
 					RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 				}
 				);
-				Windows.UI.Xaml.Controls.Grid rootGridElement = __RootGrid_2;
 				var __RootGrid_2_VisualStateGroups = new Windows.UI.Xaml.VisualStateGroup[] { (new Windows.UI.Xaml.VisualStateGroup
 				{
 					Name = "CommonStates"
@@ -226,7 +225,7 @@ namespace Calculator.Droid.__Resources
 					CommonStates = __CommonStates_5;
 				}
 				)) };
-				global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(rootGridElement, __RootGrid_2_VisualStateGroups);
+				global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(__RootGrid_2, __RootGrid_2_VisualStateGroups);
 				__RootGrid_2.CreationComplete();
 			}
 			);

@@ -308,8 +308,7 @@ namespace Calculator.Droid.__Resources
 			);
 			if (__rootInstance != null)
 			{
-			global::Windows.UI.Xaml.DependencyObject __rootInstanceDO = __rootInstance;
-				global::Windows.UI.Xaml.NameScope.SetNameScope(__rootInstanceDO, __nameScope);
+				global::Windows.UI.Xaml.NameScope.SetNameScope(__rootInstance, __nameScope);
 			}
 			return __rootInstance;
 		}
