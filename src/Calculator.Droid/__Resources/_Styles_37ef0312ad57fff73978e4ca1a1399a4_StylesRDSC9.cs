@@ -34,7 +34,7 @@ namespace Calculator.Droid.__Resources {
             __that.CreationComplete();
             })
 );
-            var __this = global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(__that, __that => {
+            var __rootInstance = global::Calculator.Droid.Styles_37ef0312ad57fff73978e4ca1a1399a4XamlApplyExtensions.Styles_37ef0312ad57fff73978e4ca1a1399a4_XamlApply(__that, __that => {
             __nameScope.RegisterName("RootGrid", __that);
             RootGrid = __that;
             __that.SetBinding(global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Windows.UI.Xaml.Data.Binding() { Path="Background", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -106,13 +106,13 @@ namespace Calculator.Droid.__Resources {
             __that.CreationComplete();
             })
 ;
-            global::Windows.UI.Xaml.DependencyObject __rootDO = __this as global::Windows.UI.Xaml.DependencyObject;
+            global::Windows.UI.Xaml.DependencyObject __rootDO = __rootInstance as global::Windows.UI.Xaml.DependencyObject;
             if (__rootDO != null)
             {
                 global::Windows.UI.Xaml.NameScope.SetNameScope(__rootDO, __nameScope);
                 global::Uno.UI.FrameworkElementHelper.AddObjectReference(__rootDO, this);
             }
-            return __this;
+            return __rootInstance;
         }
 
         private static object ResolveStaticResource(string key)
