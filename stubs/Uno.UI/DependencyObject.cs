@@ -89,10 +89,8 @@ namespace Windows.UI.Xaml
 		public override string ToString() => OwnerType.Name + "." + Name;
 	}
 
-	public interface IDependencyObjectStoreProvider { }
-
 	/// <summary>Values by precedence: visual state (animated), local, style; then inherited, then default.</summary>
-	public class DependencyObject : IDependencyObjectStoreProvider, Uno.UI.DataBinding.IWeakReferenceProvider
+	public class DependencyObject : Uno.UI.DataBinding.IWeakReferenceProvider
 	{
 		internal const int AnimatedLayer = 0, LocalLayer = 1, StyleLayer = 2, LayerCount = 3;
 		readonly Dictionary<DependencyProperty, object[]> _values = new Dictionary<DependencyProperty, object[]>();

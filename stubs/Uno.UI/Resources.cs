@@ -8,7 +8,7 @@ using Windows.UI.Xaml;
 
 namespace Uno.UI.Xaml
 {
-	public class XamlParseContext : Windows.UI.Xaml.IDependencyObjectStoreProvider
+	public class XamlParseContext
 	{
 		public string AssemblyName { get; set; }
 	}

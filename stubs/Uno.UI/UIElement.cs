@@ -152,9 +152,7 @@ namespace Windows.UI.Xaml
 		public bool IsEnabled { get => (bool)GetValue(IsEnabledProperty); set => SetValue(IsEnabledProperty, value); }
 		public ResourceDictionary Resources { get; set; }
 		public bool IsParsing { get; set; }
-		public DependencyObject Parent => VisualParent;
 		public DependencyObject TemplatedParent { get; internal set; }
-		public double ActualWidth => RenderSize.Width;
 		public double ActualHeight => RenderSize.Height;
 
 		public event Windows.Foundation.TypedEventHandler<DependencyObject, object> Loading;

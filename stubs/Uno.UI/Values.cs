@@ -93,8 +93,6 @@ namespace Windows.UI.Xaml
 		public double Value { get; }
 		public GridUnitType GridUnitType { get; }
 		public static GridLength Auto => new GridLength(1, GridUnitType.Auto);
-		public bool IsAuto => GridUnitType == GridUnitType.Auto;
-		public bool IsStar => GridUnitType == GridUnitType.Star;
 
 		internal static GridLength Parse(string s)
 		{
